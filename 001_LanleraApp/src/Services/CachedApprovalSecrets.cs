@@ -168,6 +168,27 @@ public sealed partial class ApprovalSecretsCache
         }
     }
 
+    /// <summary>
+    /// Under <c>_gate</c>: forgets the codes in memory, moves the epoch on so a save begun before
+    /// cannot bring them back, and deletes the file. True when no file is left.
+    /// </summary>
+    private bool ClearLocked()
+    {
+        _memory = null;
+        _epoch++;
+        try
+        {
+            if (File.Exists(_path))
+                File.Delete(_path);
+            return true;
+        }
+        catch (Exception ex) when (ex is IOException or UnauthorizedAccessException)
+        {
+            _log.Warn("The approval-secrets cache could not be deleted", ex);
+            return false;
+        }
+    }
+
     private static void TryDelete(string path)
     {
         try

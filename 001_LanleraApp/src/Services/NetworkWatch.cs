@@ -30,6 +30,18 @@ public sealed class NetworkWatch : IDisposable
     /// <summary>A debounced network-state change — at most once per burst of events.</summary>
     public event Action? Changed;
 
+    /// <summary>Begins listening to the framework's network events.</summary>
+    public void Start()
+    {
+        lock (_gate)
+        {
+            if (_listening || _disposed) return;
+            _listening = true;
+        }
+        NetworkChange.NetworkAvailabilityChanged += OnAvailabilityChanged;
+        NetworkChange.NetworkAddressChanged += OnAddressChanged;
+    }
+
     /// <summary>Asks for a change notice, debounced like the framework's own events.</summary>
     public void Raise() => Schedule();
 

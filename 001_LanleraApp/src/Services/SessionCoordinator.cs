@@ -168,6 +168,8 @@ public sealed class SessionCoordinator : IDisposable
         if (_session.HasToken)
         {
             SetPhase(SessionPhase.SignedIn);
+            // A stored session still has to be confirmed for this PC's hardware.
+            if (!_session.IsMachineConfirmed) ConfirmMachineAsync(CancellationToken.None).FireAndForget(_log, "Machine confirmation");
             return;
         }
 

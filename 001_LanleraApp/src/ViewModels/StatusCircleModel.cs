@@ -43,15 +43,15 @@ public static class StatusCircleModel
         var day = span > 0 ? Math.Clamp((input.NowUtc - input.DayStartUtc).TotalSeconds / span, 0, 1) : 0;
 
         return new StatusCircleState(
-            Activity: activity,
-            Network: network,
-            Task: task,
-            Meaning: meaning,
-            Connection: connection,
+            Fill: activity,
+            Ring: network,
+            Headline: task,
+            ActivityText: meaning,
+            ConnectionText: connection,
             WorkedSeconds: Math.Max(0, working),
-            DayBar: bar,
-            DayElapsedFraction: day,
-            Provisional: provisional);
+            Bar: bar,
+            NowFraction: day,
+            NeedsServerDay: provisional);
     }
 
     // --- What the PC did -----------------------------------------------------------------------
@@ -233,7 +233,7 @@ public static class StatusCircleModel
             // not counted twice.
             segments.AddRange(OpenWindowSpans(input, recorded, coveredUntil, to));
             var merged = TimeTrackMerge.ClipAndMerge(segments, coveredUntil, to);
-            bar.AddRange(TimelineBuilder.Build(merged, coveredUntil, to, now: input.NowUtc, localLag: LocalLag));
+            bar.AddRange(TimelineBuilder.Build(merged, coveredUntil, to, joinedAt: null, nowUtc: input.NowUtc, uploadLag: LocalLag));
         }
 
         return (bar, provisional);

@@ -1,0 +1,89 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace LanleraServer;
+
+/// <summary>The stand-in's data: the seed as loaded, then changed by the calls it serves.</summary>
+public sealed class Store
+{
+    public required Company Company { get; init; }
+    public List<User> Users { get; init; } = [];
+    public List<TrackSegment> TimeTrack { get; init; } = [];
+
+    /// <summary>Issued tokens: the account, and the hardware id the token was issued to.</summary>
+    [JsonIgnore] public Dictionary<string, (Guid UserId, string HardwareId)> Tokens { get; } = new();
+
+    /// <summary>One lock for every read and change, so each request sees the data whole.</summary>
+    [JsonIgnore] public object Gate { get; } = new();
+
+    public static Store Load(string path)
+        => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))
+           ?? throw new InvalidDataException("Empty seed: " + path);
+
+    public User? User(Guid id) => Users.FirstOrDefault(u => u.Id == id);
+
+    /// <summary>The company's wall time for an instant.</summary>
+    public DateTimeOffset ToCompany(DateTimeOffset at) => TimeZoneInfo.ConvertTime(at, Zone);
+
+    public TimeZoneInfo Zone => TimeZoneInfo.FindSystemTimeZoneById(Company.TimeZoneId);
+
+    /// <summary>
+    /// Whether <paramref name="viewer"/> may see <paramref name="target"/>'s records of a kind: an
+    /// admin all, a team leader the team's, a policeman those the granted package names, anyone
+    /// their own.
+    /// </summary>
+    public static bool MaySee(User viewer, User target, string dataType)
+        => viewer.IsAdmin
+           || viewer.Id == target.Id
+           || (viewer.IsTeamLeader && viewer.TeamName is not null && viewer.TeamName == target.TeamName)
+           || viewer.Packages.Contains(dataType);
+}
+
+public sealed class Company
+{
+    public Guid Id { get; set; }
+    public string Name { get; set; } = "";
+    public string? AvatarUrl { get; set; }
+    public string TimeZoneId { get; set; } = "UTC";
+}
+
+public sealed class User
+{
+    public Guid Id { get; set; }
+    public string Username { get; set; } = "";
+    /// <summary><c>admin</c> or <c>staff</c>.</summary>
+    public string Role { get; set; } = "staff";
+    public string? TeamName { get; set; }
+    public bool IsTeamLeader { get; set; }
+    /// <summary>A policeman's packages.</summary>
+    public List<string> Packages { get; set; } = [];
+    /// <summary>The hardware id of the PC linked to the account, if one is.</summary>
+    public string? HardwareId { get; set; }
+    public string? MachineBoundBy { get; set; }
+    public string? DeviceKey { get; set; }
+    public string? AgentVersion { get; set; }
+    public string? AppVersion { get; set; }
+    public DateTimeOffset? LastAppReportAt { get; set; }
+
+    [JsonIgnore] public bool IsAdmin => Role == "admin";
+}
+
+/// <summary>A time-track segment: a company day relative to today (0 today, -1 yesterday), its wall times and kind.</summary>
+public sealed class TrackSegment
+{
+    public Guid UserId { get; set; }
+    public int Day { get; set; }
+    public TimeOnly From { get; set; }
+    public TimeOnly To { get; set; }
+    public string Kind { get; set; } = "working";
+
+    /// <summary>The segment's instants, its day counted from today in the company zone.</summary>
+    public (DateTimeOffset Start, DateTimeOffset End) Instants(Store store, DateTimeOffset now)
+    {
+        var day = store.ToCompany(now).Date.AddDays(Day);
+        return (At(store.Zone, day + From.ToTimeSpan()), At(store.Zone, day + To.ToTimeSpan()));
+    }
+
+    private static DateTimeOffset At(TimeZoneInfo zone, DateTime wall)
+        => new DateTimeOffset(wall, zone.GetUtcOffset(wall)).ToUniversalTime();
+}
