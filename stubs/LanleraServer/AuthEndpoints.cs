@@ -10,14 +10,19 @@ public static class AuthEndpoints
     public static IResult? Caller(HttpContext http, Store store, out User user)
     {
         user = null!;
-        var header = http.Request.Headers.Authorization.ToString();
-        var token = header.StartsWith("Bearer ", StringComparison.Ordinal) ? header[7..] : "";
-        if (!store.Tokens.TryGetValue(token, out var held) || store.User(held.UserId) is not { } found)
+        if (!store.Tokens.TryGetValue(Token(http), out var held) || store.User(held.UserId) is not { } found)
             return Error(401, "unauthorized", "The session is no longer valid.");
         if (found.HardwareId is not null && !string.Equals(found.HardwareId, held.HardwareId, StringComparison.OrdinalIgnoreCase))
             return Error(403, "machine_mismatch", "This account belongs to another PC now.");
         user = found;
         return null;
+    }
+
+    /// <summary>The request's bearer token, or "" when it carries none.</summary>
+    public static string Token(HttpContext http)
+    {
+        var header = http.Request.Headers.Authorization.ToString();
+        return header.StartsWith("Bearer ", StringComparison.Ordinal) ? header[7..] : "";
     }
 
     public static IResult Error(int status, string code, string message)

@@ -22,6 +22,24 @@ public static class StaffEndpoints
             }
         });
 
+        app.MapPost("/api/machine/app-report", (AppReport report, HttpContext http, Store store) =>
+        {
+            lock (store.Gate)
+            {
+                if (AuthEndpoints.Caller(http, store, out var me) is { } refused) return refused;
+                me.AppVersion = report.AppVersion;
+                me.AgentVersion = report.ServiceVersion ?? me.AgentVersion;
+                me.LastAppReportAt = DateTimeOffset.UtcNow;
+                // A PC whose link was reset links again with its next report.
+                if (me.HardwareId is null)
+                {
+                    me.HardwareId = store.Tokens[AuthEndpoints.Token(http)].HardwareId;
+                    me.MachineBoundBy = "app";
+                }
+                return Results.NoContent();
+            }
+        });
+
         app.MapGet("/api/staff/{id:guid}/timetrack", (Guid id, DateTimeOffset from, DateTimeOffset to, HttpContext http, Store store) =>
         {
             lock (store.Gate)
@@ -52,6 +70,8 @@ public static class StaffEndpoints
         target = found;
         return null;
     }
+
+    public sealed record AppReport(string AppVersion, string? ServiceVersion, string ServiceState, string? ServiceDetail, string? MissingComponents);
 
     private static IResult Machine(User user) => Results.Json(new
     {

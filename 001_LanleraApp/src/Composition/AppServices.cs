@@ -28,6 +28,7 @@ public sealed class AppServices
         Secrets = new ApprovalSecretsCache(paths.ApprovalSecretsPath, UserSecretProtector.ForCurrentUser(), Log);
         RoleStamp = new MachineRoleStamp(Session, Identity, Log);
         Network = new NetworkWatch(Log);
+        StatusReporter = new StatusReporter(Api, Session, Identity, Log);
 
         Network.Changed += Identity.RetryNow;
         Identity.SessionChanged += OnSessionChanged;
@@ -45,6 +46,7 @@ public sealed class AppServices
     public ApprovalSecretsCache Secrets { get; }
     public MachineRoleStamp RoleStamp { get; }
     public NetworkWatch Network { get; }
+    public StatusReporter StatusReporter { get; }
 
     /// <summary>A sign-in reads the account's authorities afresh; a sign-out forgets them and its codes.</summary>
     private void OnSessionChanged()

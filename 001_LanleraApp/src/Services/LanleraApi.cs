@@ -56,6 +56,12 @@ public sealed partial class LanleraApi
     public Task<StaffMachineInfo> ResetStaffMachineAsync(Guid staffUserId, CancellationToken ct)
         => SendAsync<StaffMachineInfo>(HttpMethod.Post, $"api/staff/{staffUserId}/machine/reset", null, ct);
 
+    /// <summary>Reports how Lanlera stands on this PC; the server keeps it as the PC's app report.</summary>
+    public async Task ReportAppStatusAsync(AppStatusReport report, CancellationToken ct)
+    {
+        using var response = await SendAuthorizedAsync(HttpMethod.Post, "api/machine/app-report", report, ct).ConfigureAwait(false);
+    }
+
     /// <summary>One person's time track between two instants, for the given company days.</summary>
     public Task<TimeTrackTimeline> QueryTimeTrackTimelineAsync(
         Guid userId, DateTimeOffset fromUtc, DateTimeOffset toUtc, CompanyDays days, CancellationToken ct)
