@@ -4,6 +4,7 @@ using Avalonia.Data;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 
+namespace CompiledAvaloniaXaml;
 public partial class IconResources
 {
     private partial class IconBuilders

@@ -9,7 +9,7 @@ using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using System.ComponentModel;
 using CompiledAvaloniaXaml;
 
-[EditorBrowsable(EditorBrowsableState.Never)]
+namespace CompiledAvaloniaXaml;
 public partial class IconResources
 {
     private partial class IconBuilders2

@@ -1,6 +1,7 @@
 using System;
 
 
+namespace CompiledAvaloniaXaml;
 public partial class IconResources {
     
     private partial class IconBuilders2 {

@@ -1,3 +1,4 @@
+namespace CompiledAvaloniaXaml;
 public partial class IconResources {
     private partial class IconBuilders
     {

@@ -3,6 +3,7 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Markup.Xaml;
 
+namespace CompiledAvaloniaXaml;
 public partial class IconResources {
     private partial class IconBuilders
     {

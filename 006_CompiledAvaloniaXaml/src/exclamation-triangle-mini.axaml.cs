@@ -6,6 +6,7 @@ using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 using CompiledAvaloniaXaml;
 
+namespace CompiledAvaloniaXaml;
 public partial class IconResources
 {
     private partial class IconBuilders

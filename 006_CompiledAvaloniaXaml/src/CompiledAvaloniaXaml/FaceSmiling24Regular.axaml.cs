@@ -33,7 +33,7 @@ namespace CompiledAvaloniaXaml
                 // This is a dynamic resource, not a fixed brush, so the fill follows whatever
                 // "Brush0" resolves to and changes when the theme replaces that resource.
                 var __xamlIlResult62 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult62 = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult62 = context;
                 // The target property is set only around ProvideValue and cleared right after it.
                 // The same context serves every drawing in the method, so a leftover value would
                 // be seen by the next extension that reads it.
@@ -82,7 +82,7 @@ namespace CompiledAvaloniaXaml
                 var __xamlIlResult62 = __xamlIlResult58;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> __xamlIlProp48 = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult63 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult63 = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult63 = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult64 = __xamlIlResult63.ProvideValue((global::System.IServiceProvider)ctx__xamlIlResult63);
                 context.ProvideTargetProperty = null;
@@ -103,7 +103,7 @@ namespace CompiledAvaloniaXaml
                 var __xamlIlResult70 = __xamlIlResult66;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> __xamlIlProp71 = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult72 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult72 = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult72 = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult73 = __xamlIlResult72.ProvideValue((global::System.IServiceProvider)ctx__xamlIlResult72);
                 context.ProvideTargetProperty = null;
@@ -121,7 +121,7 @@ namespace CompiledAvaloniaXaml
                 var __xamlIlResult79 = __xamlIlResult75;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> __xamlIlProp80 = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult81 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult81 = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult81 = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult82 = __xamlIlResult81.ProvideValue((global::System.IServiceProvider)ctx__xamlIlResult81);
                 context.ProvideTargetProperty = null;
@@ -157,7 +157,7 @@ namespace CompiledAvaloniaXaml
                 var __xamlIlResult61 = __xamlIlResult57;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> __xamlIlProp47 = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult62 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult62 = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx__xamlIlResult62 = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                 var __xamlIlResult63 = __xamlIlResult62.ProvideValue((global::System.IServiceProvider)ctx__xamlIlResult62);
                 context.ProvideTargetProperty = null;

@@ -11,7 +11,6 @@ using Avalonia.Media.Immutable;
 using Avalonia.Collections;
 using Avalonia.Data.Converters;
 using Avalonia.Markup.Xaml.MarkupExtensions;
-using Avalonia.Markup.Xaml.Markup;
 using Avalonia.Styling;
 using Avalonia.Controls.Shapes;
 

@@ -1,3 +1,4 @@
+using Avalonia;
 #pragma warning disable 1591
 
 namespace CompiledAvaloniaXaml

@@ -1,3 +1,4 @@
+using Avalonia;
 namespace CompiledAvaloniaXaml
 {
  public partial class IconResources

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
         {
             // The context is created from the provider passed in. It must exist before anything is
             // pushed, since all parent tracking and the brush lookup go through it.
-            global::CompiledAvaloniaXaml.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
+            global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
             // Every PushParent in this method has a matching PopParent, in reverse order. Lookups
             // during ProvideValue walk this parent stack upward to find resources, so the stack
@@ -93,7 +93,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static object CreateUploadIcon(global::System.IServiceProvider _)
         {
-            global::CompiledAvaloniaXaml.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
+            global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
             __context.PushParent(__root);
             global::Avalonia.Media.DrawingImage __parentStack2 = __root;
@@ -139,7 +139,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static object CreateChartIcon(global::System.IServiceProvider _)
         {
-            global::CompiledAvaloniaXaml.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
+            global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
             __context.PushParent(__root);
             global::Avalonia.Media.DrawingImage __parentStack2 = __root;
@@ -184,7 +184,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static object CreateDocumentCheckIcon(global::System.IServiceProvider _)
         {
-            global::CompiledAvaloniaXaml.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
+            global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
             __context.PushParent(__root);
             global::Avalonia.Media.DrawingImage __parentStack2 = __root;

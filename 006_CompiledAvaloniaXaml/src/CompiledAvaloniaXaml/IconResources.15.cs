@@ -5,7 +5,6 @@ using Avalonia.Markup.Xaml;
 using System.ComponentModel;
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class IconResources
     {
         partial class IconBuilders2

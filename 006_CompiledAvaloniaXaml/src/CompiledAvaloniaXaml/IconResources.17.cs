@@ -2,7 +2,6 @@
 
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class IconResources
     {
         private partial class IconBuilders2

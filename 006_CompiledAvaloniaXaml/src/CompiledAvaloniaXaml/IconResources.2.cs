@@ -1,6 +1,5 @@
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class IconResources
     {
         /// <summary>
@@ -16,7 +15,7 @@ namespace CompiledAvaloniaXaml
             // URI for this resource file into every deferred builder. Each builder receives this
             // context later, when it runs. RootObject and IntermediateRoot both point at the
             // dictionary being filled, so a builder resolves its root to this same dictionary.
-            var context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(rootServiceProvider, new object[]{ SharedInstances.Singleton }, "avares://HeroIconsAvalonia/HeroIcons/HeroIconsSolid.axaml") { RootObject = (global::Avalonia.Controls.ResourceDictionary)instance, IntermediateRoot = (global::Avalonia.Controls.ResourceDictionary)instance};
+            var context = new global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(rootServiceProvider, new object[]{ SharedInstances.Singleton }, "avares://HeroIconsAvalonia/HeroIcons/HeroIconsSolid.axaml") { RootObject = (global::Avalonia.Controls.ResourceDictionary)instance, IntermediateRoot = (global::Avalonia.Controls.ResourceDictionary)instance};
             // These aliases all refer to the same dictionary object. Each cast repeats the
             // declared type, so none of them can fail at run time.
             var parent = (global::Avalonia.Controls.ResourceDictionary)instance;

@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml {
                 // The resource extension below reads its parent stack and target property from
                 // this context. Every PushParent in this method is matched by a PopParent before
                 // return, four of each.
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
                 // Pushed before the children exist so a resource lookup made while the pen is set
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml {
                 // "Brush0" resource, such as a theme switch, rather than keeping the value found
                 // now.
                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension brushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
                 // Tells the extension which property it is providing for. It is cleared right
                 // after, so a later ProvideValue on this context does not see a stale target.
                 context.ProvideTargetProperty = global::Avalonia.Media.Pen.BrushProperty;
@@ -106,7 +106,7 @@ namespace CompiledAvaloniaXaml {
             /// Same construction as BuildDocumentCheckImage. Only the path string differs.
             /// </summary>
             public static object BuildListImage(global::System.IServiceProvider serviceProvider) {
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
                 context.PushParent(imageParent);
@@ -155,7 +155,7 @@ namespace CompiledAvaloniaXaml {
                 // All four icons use the same key, so they recolour together when that resource
                 // changes.
                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension brushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Data.IBinding brushBinding = (brushResource.ProvideValue(((global::System.IServiceProvider)(resourceProvider))));
                 context.ProvideTargetProperty = null;
@@ -179,7 +179,7 @@ namespace CompiledAvaloniaXaml {
             /// Same construction as BuildDocumentCheckImage. Only the path string differs.
             /// </summary>
             public static object BuildClockImage(global::System.IServiceProvider serviceProvider) {
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
                 context.PushParent(imageParent);
@@ -254,7 +254,7 @@ namespace CompiledAvaloniaXaml {
                 global::Avalonia.Media.Pen penBindTarget = penParent;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> brushProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension brushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Data.IBinding brushBinding = (brushResource.ProvideValue(((global::System.IServiceProvider)(resourceProvider))));
                 context.ProvideTargetProperty = null;
@@ -277,7 +277,7 @@ namespace CompiledAvaloniaXaml {
             /// Same construction as BuildDocumentCheckImage. Only the path string differs.
             /// </summary>
             public static object BuildCurveImage(global::System.IServiceProvider serviceProvider) {
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
                 context.PushParent(imageParent);
@@ -364,7 +364,7 @@ namespace CompiledAvaloniaXaml {
                 global::Avalonia.Media.Pen penBindTarget = penParent;
                 global::Avalonia.StyledProperty<global::Avalonia.Media.IBrush> brushProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension brushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(((object)("Brush0")));
-                global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> resourceProvider = context;
                 context.ProvideTargetProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Data.IBinding brushBinding = (brushResource.ProvideValue(((global::System.IServiceProvider)(resourceProvider))));
                 context.ProvideTargetProperty = null;

@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
                 // The context tracks the parent stack and target property that markup extensions
                 // read while they resolve values. It must exist before any PushParent or
                 // ProvideValue call below.
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
                 // Parents are pushed in the same order the objects nest (image, group, drawing),
                 // so resource lookups made from a child can walk outward through the stack. Each
@@ -80,7 +80,7 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildWideMinusIcon(global::System.IServiceProvider w)
             {
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
                 xamlIlContext.PushParent(drawingImage);
                 global::Avalonia.Media.DrawingGroup drawingGroup = new global::Avalonia.Media.DrawingGroup();
@@ -112,7 +112,7 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildCircleMinusIcon(global::System.IServiceProvider w)
             {
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
                 xamlIlContext.PushParent(drawingImage);
                 global::Avalonia.Media.DrawingGroup drawingGroup = new global::Avalonia.Media.DrawingGroup();
@@ -146,7 +146,7 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildMinusIcon(global::System.IServiceProvider w)
             {
-                global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
+                global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
                 xamlIlContext.PushParent(drawingImage);
                 global::Avalonia.Media.DrawingGroup drawingGroup = new global::Avalonia.Media.DrawingGroup();

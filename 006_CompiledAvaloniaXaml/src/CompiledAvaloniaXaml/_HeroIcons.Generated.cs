@@ -19,7 +19,6 @@ using Avalonia.Styling;
 using Avalonia.Threading;
 using Avalonia.Controls;
 using Avalonia.Markup.Xaml;
-using HeroIconsAvalonia.Resources.Icons;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -41,9 +40,7 @@ using Avalonia.Styling;
 using Avalonia.Threading;
 using Avalonia.Controls;
 using Avalonia.Markup.Xaml.MarkupExtensions;
-using HeroIconsAvalonia.Resources.Icons;
 namespace CompiledAvaloniaXaml {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class IconResources {
         partial class IconBuilders2 {
             /// <summary>

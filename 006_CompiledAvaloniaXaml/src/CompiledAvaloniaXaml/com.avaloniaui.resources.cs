@@ -3,7 +3,7 @@ namespace CompiledAvaloniaXaml {
     public partial class IconResources {
         private partial class IconBuilders
         {
-            public static object BuildStackedListImage(global::System.IServiceProvider param)
+            public static object BuildQueueListIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __that = new global::Avalonia.Media.DrawingImage();
@@ -38,7 +38,7 @@ namespace CompiledAvaloniaXaml {
                 context.PopParent();
                 return __that;
             }
-            public static object BuildRadioImage(global::System.IServiceProvider param)
+            public static object BuildRadioIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __that = new global::Avalonia.Media.DrawingImage();
@@ -73,7 +73,7 @@ namespace CompiledAvaloniaXaml {
                 context.PopParent();
                 return __that;
             }
-            public static object BuildDiscountReceiptImage(global::System.IServiceProvider param)
+            public static object BuildReceiptPercentIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __that = new global::Avalonia.Media.DrawingImage();
@@ -108,7 +108,7 @@ namespace CompiledAvaloniaXaml {
                 context.PopParent();
                 return __that;
             }
-            public static object BuildRefundReceiptImage(global::System.IServiceProvider param)
+            public static object BuildReceiptRefundIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __that = new global::Avalonia.Media.DrawingImage();
