@@ -1,14 +1,19 @@
 using Avalonia;
 using Avalonia.Headless;
 
-[assembly: Avalonia.Headless.AvaloniaTestApplication(typeof(Lanlera.Tests.TestAppBuilder))]
+[assembly: AvaloniaTestApplication(typeof(Lanlera.Tests.TestAppBuilder))]
 
 namespace Lanlera.Tests;
 
-/// <summary>The headless application every [AvaloniaFact] runs in, drawing with Skia.</summary>
+/// <summary>
+/// Starts the Avalonia application every <c>[AvaloniaFact]</c> runs in: headless, but drawing with Skia (not
+/// the headless drawing stand-in) so a captured frame holds real pixels a test can count.
+/// </summary>
 public static class TestAppBuilder
 {
-    public static AppBuilder BuildAvaloniaApp() => AppBuilder.Configure<Application>()
-        .UseSkia()
-        .UseHeadless(new AvaloniaHeadlessPlatformOptions { UseHeadlessDrawing = false });
+    /// <summary>Read by Avalonia.Headless.XUnit through the assembly attribute above.</summary>
+    public static AppBuilder BuildAvaloniaApp() =>
+        AppBuilder.Configure<Application>()
+            .UseSkia()
+            .UseHeadless(new AvaloniaHeadlessPlatformOptions { UseHeadlessDrawing = false });
 }
