@@ -5,6 +5,28 @@ public static class StaffEndpoints
 {
     public static void MapStaff(this WebApplication app)
     {
+        app.MapGet("/api/staff", (HttpContext http, Store store) =>
+        {
+            lock (store.Gate)
+            {
+                if (AuthEndpoints.Caller(http, store, out var me) is { } refused) return refused;
+                var items = store.Users
+                    .Where(u => u.Role == "staff" && Store.DataTypes.Any(t => Store.MaySee(me, u, t)))
+                    .OrderBy(u => u.Username, StringComparer.OrdinalIgnoreCase)
+                    .Select(u => new
+                    {
+                        id = u.Id,
+                        username = u.Username,
+                        teamName = u.TeamName,
+                        avatarUrl = u.Avatar is null ? null : $"api/staff/{u.Id}/avatar",
+                        viewableDataTypes = Store.DataTypes.Where(t => Store.MaySee(me, u, t)),
+                        machineIdPrefix = u.HardwareId?[..8],
+                        lastAppReportAt = u.LastAppReportAt,
+                    });
+                return Results.Json(new { items, retentionDays = store.Company.RetentionDays });
+            }
+        });
+
         app.MapGet("/api/staff/{id:guid}/machine", (Guid id, HttpContext http, Store store) =>
         {
             lock (store.Gate)

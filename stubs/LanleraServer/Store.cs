@@ -32,6 +32,9 @@ public sealed class Store
     /// admin all, a team leader the team's, a policeman those the granted package names, anyone
     /// their own.
     /// </summary>
+    /// <summary>The record kinds a person's records can hold.</summary>
+    public static readonly string[] DataTypes = ["timetrack", "screenshot", "browsing", "app_history"];
+
     public static bool MaySee(User viewer, User target, string dataType)
         => viewer.IsAdmin
            || viewer.Id == target.Id
@@ -45,6 +48,8 @@ public sealed class Company
     public string Name { get; set; } = "";
     public string? AvatarUrl { get; set; }
     public string TimeZoneId { get; set; } = "UTC";
+    /// <summary>How many days back records are kept.</summary>
+    public int RetentionDays { get; set; } = 90;
 }
 
 public sealed class User
@@ -64,6 +69,8 @@ public sealed class User
     public string? AgentVersion { get; set; }
     public string? AppVersion { get; set; }
     public DateTimeOffset? LastAppReportAt { get; set; }
+    /// <summary>An avatar image file beside the seed, if the person has one.</summary>
+    public string? Avatar { get; set; }
 
     [JsonIgnore] public bool IsAdmin => Role == "admin";
 }
