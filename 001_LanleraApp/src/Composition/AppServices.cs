@@ -1,4 +1,5 @@
 using Lanlera.App.Services;
+using Lanlera.App.Views;
 using Lanlera.Engine.Auth;
 
 namespace Lanlera.App.Composition;
@@ -32,6 +33,7 @@ public sealed class AppServices
         Network.Changed += Identity.RetryNow;
         Identity.SessionChanged += OnSessionChanged;
         if (Session.HasToken) RefreshAuthoritiesAsync().FireAndForget(Log, "Reading this account's authorities");
+        Sticker = new StickerHost(this);
     }
 
     public AppPaths Paths { get; }
@@ -45,6 +47,7 @@ public sealed class AppServices
     public ApprovalSecretsCache Secrets { get; }
     public MachineRoleStamp RoleStamp { get; }
     public NetworkWatch Network { get; }
+    public StickerHost Sticker { get; }
 
     /// <summary>A sign-in reads the account's authorities afresh; a sign-out forgets them and its codes.</summary>
     private void OnSessionChanged()

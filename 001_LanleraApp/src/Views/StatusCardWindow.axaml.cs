@@ -11,7 +11,7 @@ namespace Lanlera.App.Views;
 /// focus. Position is computed in PIXELS from the circle's pixel rect + the screen's
 /// scaling (Position is in device pixels; Width/Height are DIPs).
 /// </summary>
-public class StatusCardWindow : Window
+public partial class StatusCardWindow : Window
 {
     private const double Gap = 2;
 

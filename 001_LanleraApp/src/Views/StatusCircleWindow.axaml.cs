@@ -242,7 +242,7 @@ public partial class StatusCircleWindow : Window
         // The press point is kept in screen pixels and the window origin beside it. Each move then
         // places the window from these fixed values rather than stepping from the last move. This
         // means the window cannot drift as the window moves under the pointer.
-        _pressScreen = PointToScreen(e.GetPosition(this));
+        _pressScreen = this.PointToScreen(e.GetPosition(this));
         _pressWindow = Position;
         e.Pointer.Capture(Root);
         e.Handled = true;
@@ -255,7 +255,7 @@ public partial class StatusCircleWindow : Window
             return;
         }
 
-        var currentScreen = PointToScreen(e.GetPosition(this));
+        var currentScreen = this.PointToScreen(e.GetPosition(this));
         var dx = currentScreen.X - _pressScreen.X;
         var dy = currentScreen.Y - _pressScreen.Y;
 
