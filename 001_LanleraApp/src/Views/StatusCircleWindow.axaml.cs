@@ -94,6 +94,7 @@ public partial class StatusCircleWindow : Window
             if (StickerHost.HidesInsteadOfClosing(e.CloseReason, true))
             {
                 e.Cancel = true;
+                Hide();
             }
         };
         // The card is closed along with the circle, so it never outlives it.

@@ -55,12 +55,19 @@ public sealed class StickerHost
         circle.RequestOpenShell = ShowShell;
         circle.CanOpenShell = CanOpenShell;
         circle.ShowForSession();
+        // The circle owns the process now; a shell the account may not open goes away.
+        if (!CanOpenShell) _shell?.Hide();
     }
 
-    /// <summary>Hides the circle and clears it for the next session; nothing to do if it never showed.</summary>
+    /// <summary>
+    /// Hides the circle and clears it for the next session, handing the process back to the shell;
+    /// nothing to do if it never showed.
+    /// </summary>
     public void Retire()
     {
-        if (_circle is { IsRetired: false } circle) circle.Retire();
+        if (_circle is not { IsRetired: false } circle) return;
+        circle.Retire();
+        _shell?.Show();
     }
 
     /// <summary>
