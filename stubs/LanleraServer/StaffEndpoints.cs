@@ -11,7 +11,7 @@ public static class StaffEndpoints
             {
                 if (AuthEndpoints.Caller(http, store, out var me) is { } refused) return refused;
                 var items = store.Users
-                    .Where(u => u.Role == "staff" && Store.DataTypes.Any(t => Store.MaySee(me, u, t)))
+                    .Where(u => u.Role == "staff" && Store.MaySeeAny(me, u))
                     .OrderBy(u => u.Username, StringComparer.OrdinalIgnoreCase)
                     .Select(u => new
                     {
@@ -24,6 +24,19 @@ public static class StaffEndpoints
                         lastAppReportAt = u.LastAppReportAt,
                     });
                 return Results.Json(new { items, retentionDays = store.Company.RetentionDays });
+            }
+        });
+
+        app.MapGet("/api/staff/{id:guid}/avatar", (Guid id, HttpContext http, Store store) =>
+        {
+            lock (store.Gate)
+            {
+                if (AuthEndpoints.Caller(http, store, out var me) is { } refused) return refused;
+                if (store.User(id) is not { } target) return AuthEndpoints.Error(404, "not_found", "No such person.");
+                if (!Store.MaySeeAny(me, target)) return AuthEndpoints.Error(403, "forbidden", "You may not see this person.");
+                var file = target.Avatar is null ? null : Path.Combine(store.Folder, target.Avatar);
+                if (file is null || !File.Exists(file)) return AuthEndpoints.Error(404, "not_found", "This person has no picture.");
+                return Results.Bytes(File.ReadAllBytes(file), "image/png");
             }
         });
 

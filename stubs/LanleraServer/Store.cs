@@ -16,9 +16,16 @@ public sealed class Store
     /// <summary>One lock for every read and change, so each request sees the data whole.</summary>
     [JsonIgnore] public object Gate { get; } = new();
 
+    /// <summary>The seed file's folder: files the seed names (avatars) are found beside it.</summary>
+    [JsonIgnore] public string Folder { get; private set; } = "";
+
     public static Store Load(string path)
-        => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))
-           ?? throw new InvalidDataException("Empty seed: " + path);
+    {
+        var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))
+                    ?? throw new InvalidDataException("Empty seed: " + path);
+        store.Folder = Path.GetDirectoryName(Path.GetFullPath(path))!;
+        return store;
+    }
 
     public User? User(Guid id) => Users.FirstOrDefault(u => u.Id == id);
 
@@ -40,6 +47,9 @@ public sealed class Store
            || viewer.Id == target.Id
            || (viewer.IsTeamLeader && viewer.TeamName is not null && viewer.TeamName == target.TeamName)
            || viewer.Packages.Contains(dataType);
+
+    /// <summary>Whether <paramref name="viewer"/> may see any kind of <paramref name="target"/>'s records, and so the person at all.</summary>
+    public static bool MaySeeAny(User viewer, User target) => DataTypes.Any(t => MaySee(viewer, target, t));
 }
 
 public sealed class Company
