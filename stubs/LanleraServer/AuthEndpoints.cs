@@ -49,9 +49,21 @@ public static class AuthEndpoints
                         username = user.Username,
                         role = user.Role,
                         deviceKey = user.DeviceKey,
-                        company = new { id = store.Company.Id, name = store.Company.Name, avatarUrl = store.Company.AvatarUrl },
+                        company = new { id = store.Company.Id, name = store.Company.Name, avatarUrl = store.Company.Avatar is null ? null : "api/company/avatar" },
                     },
                 });
+            }
+        });
+
+        app.MapGet("/api/company/avatar", (HttpContext http, Store store) =>
+        {
+            lock (store.Gate)
+            {
+                if (Caller(http, store, out _) is { } refused) return refused;
+                var file = store.Company.Avatar is null ? null : Path.Combine(store.Folder, store.Company.Avatar);
+                return file is not null && File.Exists(file)
+                    ? Results.Bytes(File.ReadAllBytes(file), "image/png")
+                    : Error(404, "not_found", "The company has no picture.");
             }
         });
 

@@ -56,7 +56,8 @@ public sealed class Company
 {
     public Guid Id { get; set; }
     public string Name { get; set; } = "";
-    public string? AvatarUrl { get; set; }
+    /// <summary>The company's picture, a file beside the seed.</summary>
+    public string? Avatar { get; set; }
     public string TimeZoneId { get; set; } = "UTC";
     /// <summary>How many days back records are kept.</summary>
     public int RetentionDays { get; set; } = 90;

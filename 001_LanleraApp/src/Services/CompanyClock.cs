@@ -68,7 +68,7 @@ public sealed class CompanyClock
         if (first.Date == last.Date) return first.ToString("d MMM yyyy", c);
         if (first.Year != last.Year) return first.ToString("d MMM yyyy", c) + " – " + last.ToString("d MMM yyyy", c);
         return first.Month == last.Month
-            ? first.ToString("d", c) + " – " + last.ToString("d MMM yyyy", c)
+            ? first.ToString("%d", c) + " – " + last.ToString("d MMM yyyy", c)
             : first.ToString("d MMM", c) + " – " + last.ToString("d MMM yyyy", c);
     }
 

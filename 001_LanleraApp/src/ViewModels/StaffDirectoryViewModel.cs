@@ -70,7 +70,7 @@ public sealed partial class StaffDirectoryViewModel : ObservableObject
     /// <summary>Part of a name; rows whose username contains it, in any case, stay.</summary>
     [ObservableProperty] private string _filterText = "";
 
-    /// <summary>Whether the directory is open under the Staff route; the shell's chevron flips it and hides the view by it.</summary>
+    /// <summary>Whether the directory is open under the Staff route; the shell's chevron flips it, and closed it shows nothing.</summary>
     [ObservableProperty] private bool _isExpanded = true;
 
     [ObservableProperty] private StaffListItemViewModel? _selectedPerson;
@@ -79,11 +79,11 @@ public sealed partial class StaffDirectoryViewModel : ObservableObject
     [ObservableProperty] private int _retentionDays;
 
     /// <summary>Only before the first list arrives; a reload keeps the list on screen until the answer replaces it.</summary>
-    public bool ShowLoading => IsLoading && !_hasLoaded;
+    public bool ShowLoading => IsExpanded && IsLoading && !_hasLoaded;
 
-    public bool ShowError => !IsLoading && LoadError is not null;
+    public bool ShowError => IsExpanded && !IsLoading && LoadError is not null;
 
-    private bool Loaded => _hasLoaded && LoadError is null;
+    private bool Loaded => IsExpanded && _hasLoaded && LoadError is null;
 
     public bool ShowList => Loaded && Items.Count > 0;
 
@@ -213,6 +213,8 @@ public sealed partial class StaffDirectoryViewModel : ObservableObject
     partial void OnFilterTextChanged(string value) => ApplyFilter();
 
     partial void OnIsLoadingChanged(bool value) => RaiseDerived();
+
+    partial void OnIsExpandedChanged(bool value) => RaiseDerived();
 
     partial void OnLoadErrorChanged(string? value) => RaiseDerived();
 

@@ -59,6 +59,7 @@ public class CoreRulesTests : IDisposable
         Assert.Equal(1, changes);
         Assert.Equal("7 h 05 min", CompanyClock.FormatDuration(7 * 3600 + 5 * 60 + 59));
         Assert.Equal("30 Mar – 2 Apr 2026", CompanyClock.FormatDayRange(new DateTime(2026, 3, 30), new DateTime(2026, 4, 2)));
+        Assert.Equal("8 – 9 Dec 2026", CompanyClock.FormatDayRange(new DateTime(2026, 12, 8), new DateTime(2026, 12, 9)));
     }
 
     [Fact]
