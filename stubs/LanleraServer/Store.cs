@@ -59,6 +59,8 @@ public sealed class Company
     /// <summary>The company's picture, a file beside the seed.</summary>
     public string? Avatar { get; set; }
     public string TimeZoneId { get; set; } = "UTC";
+    /// <summary>The token employees join the company with; it never changes.</summary>
+    public string BusinessToken { get; set; } = "";
     /// <summary>How many days back records are kept.</summary>
     public int RetentionDays { get; set; } = 90;
 }

@@ -19,6 +19,7 @@ public sealed partial class ShellViewModel : ObservableObject
 {
     private readonly AppServices _services;
     private StaffDetailViewModel? _detail;
+    private SettingsViewModel? _settings;
     private Guid? _user;
     private string? _companyAvatarUrl;
 
@@ -75,6 +76,8 @@ public sealed partial class ShellViewModel : ObservableObject
         {
             _user = user;
             _detail = null;
+            _settings?.Dispose();
+            _settings = null;
             VisibleRoutes.Clear();
         }
         NoAccessUserLine = $"Signed in as {state.Username} · {state.CompanyName}";
@@ -136,8 +139,18 @@ public sealed partial class ShellViewModel : ObservableObject
         CurrentPage = route.Route switch
         {
             ShellRoute.Staff => (object?)_detail ?? "Choose a person from the staff list.",
+            ShellRoute.Settings => Settings(),
             _ => route.Label,
         };
+    }
+
+    /// <summary>The Settings page, made once per account so a revealed token or a drafted policeman survives navigating away.</summary>
+    private SettingsViewModel Settings()
+    {
+        if (_settings is not null) return _settings;
+        _settings = new SettingsViewModel(_services);
+        _settings.LoadAsync().FireAndForget(_services.Log, "Loading the policemen");
+        return _settings;
     }
 
     [RelayCommand]
