@@ -52,7 +52,7 @@ public sealed class SingleInstanceGuard : IDisposable
         try
         {
             using var client = new NamedPipeClientStream(".", pipeName, PipeDirection.Out, PipeOptions.CurrentUserOnly);
-            client.Connect(500);
+            client.Connect(2000);
             client.WriteByte(1);
             return true;
         }
