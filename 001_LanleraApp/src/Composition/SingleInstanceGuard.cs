@@ -52,7 +52,7 @@ public sealed class SingleInstanceGuard : IDisposable
         try
         {
             using var client = new NamedPipeClientStream(".", pipeName, PipeDirection.Out, PipeOptions.CurrentUserOnly);
-            client.Connect(2000);
+            client.Connect(1000);
             client.WriteByte(1);
             return true;
         }
