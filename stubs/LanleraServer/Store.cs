@@ -82,6 +82,10 @@ public sealed class User
     public DateTimeOffset? LastAppReportAt { get; set; }
     /// <summary>An avatar image file beside the seed, if the person has one.</summary>
     public string? Avatar { get; set; }
+    /// <summary>The Base32 TOTP secret the person's PC checks a USB unlock code against (staff only).</summary>
+    public string? UsbSecret { get; set; }
+    /// <summary>The Base32 TOTP secret the person's PC checks an uninstall code against (staff only).</summary>
+    public string? UninstallSecret { get; set; }
 
     [JsonIgnore] public bool IsAdmin => Role == "admin";
 }

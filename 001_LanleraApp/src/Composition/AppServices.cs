@@ -14,7 +14,8 @@ public sealed class AppServices
     public static AppServices Current { get; set; } = null!;
 
     /// <param name="apiUrl">The server address set for this run (<c>LANLERA_API_URL</c>), if any.</param>
-    public AppServices(AppPaths paths, string? apiUrl)
+    /// <param name="protector">Seals the saved approval secrets; this user's own when not given.</param>
+    public AppServices(AppPaths paths, string? apiUrl, IUserSecretProtector? protector = null)
     {
         Paths = paths;
         Log = new UiLog(paths.LogsDir);
@@ -26,13 +27,14 @@ public sealed class AppServices
         Identity = new SessionCoordinator(Api, Session, Clock, Machine, Log);
         Api.Identity = Identity;
         Authority = new AuthorityState();
-        Secrets = new ApprovalSecretsCache(paths.ApprovalSecretsPath, UserSecretProtector.ForCurrentUser(), Log);
+        Secrets = new ApprovalSecretsCache(paths.ApprovalSecretsPath, protector ?? UserSecretProtector.ForCurrentUser(), Log);
         RoleStamp = new MachineRoleStamp(Session, Identity, Log);
         Network = new NetworkWatch(Log);
         StatusReporter = new StatusReporter(Api, Session, Identity, Log);
 
         Network.Changed += Identity.RetryNow;
         Identity.SessionChanged += OnSessionChanged;
+        Authority.Changed += ForgetLapsedCodes;
         if (Session.HasToken) RefreshAuthoritiesAsync().FireAndForget(Log, "Reading this account's authorities");
         Sticker = new StickerHost(this);
     }
@@ -62,6 +64,17 @@ public sealed class AppServices
 
         Authority.Clear();
         Secrets.Clear();
+    }
+
+    /// <summary>
+    /// Codes for a purpose the account no longer approves must not stay on this PC, offline least of
+    /// all; only known authorities can say so (a sign-out clears the codes anyway).
+    /// </summary>
+    private void ForgetLapsedCodes()
+    {
+        if (Authority.Authorities is null || Session.State.UserId is not { } user) return;
+        var capabilities = Authority.Capabilities;
+        Secrets.ForgetPurposesNotHeld(user, capabilities.CanApproveUsb, capabilities.CanApproveUninstall);
     }
 
     /// <summary>Reads what the account may do and where it stands into <see cref="Authority"/>.</summary>

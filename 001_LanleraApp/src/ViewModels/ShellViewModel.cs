@@ -19,6 +19,7 @@ public sealed partial class ShellViewModel : ObservableObject
 {
     private readonly AppServices _services;
     private StaffDetailViewModel? _detail;
+    private TotpCodesViewModel? _codes;
     private Guid? _user;
     private string? _companyAvatarUrl;
 
@@ -75,6 +76,8 @@ public sealed partial class ShellViewModel : ObservableObject
         {
             _user = user;
             _detail = null;
+            _codes?.Dispose();
+            _codes = null;
             VisibleRoutes.Clear();
         }
         NoAccessUserLine = $"Signed in as {state.Username} · {state.CompanyName}";
@@ -136,8 +139,18 @@ public sealed partial class ShellViewModel : ObservableObject
         CurrentPage = route.Route switch
         {
             ShellRoute.Staff => (object?)_detail ?? "Choose a person from the staff list.",
+            ShellRoute.Codes => Codes(),
             _ => route.Label,
         };
+    }
+
+    /// <summary>The account's codes page, made and first read on the first visit, then kept as it was left.</summary>
+    private TotpCodesViewModel Codes()
+    {
+        if (_codes is not null) return _codes;
+        _codes = new TotpCodesViewModel(_services);
+        _codes.RefreshAsync().FireAndForget(_services.Log, "Reading the approval secrets");
+        return _codes;
     }
 
     [RelayCommand]
