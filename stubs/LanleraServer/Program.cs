@@ -23,6 +23,7 @@ namespace LanleraServer
             app.MapAuth();
             app.MapStaff();
             app.MapSettings();
+            app.MapApprovals();
             return app;
         }
     }

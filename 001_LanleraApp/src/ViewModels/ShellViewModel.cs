@@ -20,6 +20,7 @@ public sealed partial class ShellViewModel : ObservableObject
     private readonly AppServices _services;
     private StaffDetailViewModel? _detail;
     private SettingsViewModel? _settings;
+    private TotpCodesViewModel? _codes;
     private Guid? _user;
     private string? _companyAvatarUrl;
 
@@ -78,6 +79,8 @@ public sealed partial class ShellViewModel : ObservableObject
             _detail = null;
             _settings?.Dispose();
             _settings = null;
+            _codes?.Dispose();
+            _codes = null;
             VisibleRoutes.Clear();
         }
         NoAccessUserLine = $"Signed in as {state.Username} · {state.CompanyName}";
@@ -140,6 +143,7 @@ public sealed partial class ShellViewModel : ObservableObject
         {
             ShellRoute.Staff => (object?)_detail ?? "Choose a person from the staff list.",
             ShellRoute.Settings => Settings(),
+            ShellRoute.Codes => Codes(),
             _ => route.Label,
         };
     }
@@ -151,6 +155,15 @@ public sealed partial class ShellViewModel : ObservableObject
         _settings = new SettingsViewModel(_services);
         _settings.LoadAsync().FireAndForget(_services.Log, "Loading the policemen");
         return _settings;
+    }
+
+    /// <summary>The account's codes page, made and first read on the first visit, then kept as it was left.</summary>
+    private TotpCodesViewModel Codes()
+    {
+        if (_codes is not null) return _codes;
+        _codes = new TotpCodesViewModel(_services);
+        _codes.RefreshAsync().FireAndForget(_services.Log, "Reading the approval secrets");
+        return _codes;
     }
 
     [RelayCommand]
