@@ -1,3 +1,4 @@
+using Avalonia.Headless.XUnit;
 using Lanlera.App.Composition;
 using Lanlera.App.Services;
 using Lanlera.Engine.Lifecycle;
@@ -84,5 +85,24 @@ public class AppStartTests : IDisposable
 
         Assert.Equal(("2.1.0", "2.1.1", hardware, "app"), (tom.AppVersion, tom.AgentVersion, tom.HardwareId, tom.MachineBoundBy));
         Assert.NotNull(tom.LastAppReportAt);
+    }
+
+    [AvaloniaFact]
+    public async Task A_network_change_wakes_the_identity_loop_out_of_its_backoff()
+    {
+        var services = new AppServices(AppPaths.Under(_root), "http://127.0.0.1:1");
+        Directory.CreateDirectory(services.Paths.StatusDir);
+        File.WriteAllText(services.Paths.MachineIdPath, $$"""{"hardwareId":"{{new string('e', 64)}}"}""");
+        services.Identity.Start();
+        for (var i = 0; i < 200 && services.Identity.NextAttemptUtc is null; i++) await Task.Delay(25);
+        var first = services.Identity.NextAttemptUtc!.Value;
+
+        services.Network.RaiseNow();
+
+        // Asked again at once, not two seconds later: the second failure waits the second backoff.
+        for (var i = 0; i < 40 && services.Identity.NextAttemptUtc == first; i++) await Task.Delay(25);
+        Assert.NotEqual(first, services.Identity.NextAttemptUtc);
+        Assert.InRange(services.Identity.NextAttemptUtc!.Value - DateTimeOffset.UtcNow, TimeSpan.FromSeconds(4), TimeSpan.FromSeconds(5));
+        services.Identity.Dispose();
     }
 }
