@@ -22,6 +22,7 @@ namespace LanleraServer
             var app = builder.Build();
             app.MapAuth();
             app.MapStaff();
+            app.MapReports();
             return app;
         }
     }

@@ -9,6 +9,9 @@ public sealed class Store
     public required Company Company { get; init; }
     public List<User> Users { get; init; } = [];
     public List<TrackSegment> TimeTrack { get; init; } = [];
+    public List<Screenshot> Screenshots { get; init; } = [];
+    public List<Visit> Visits { get; init; } = [];
+    public List<AppEvent> AppEvents { get; init; } = [];
 
     /// <summary>Issued tokens: the account, and the hardware id the token was issued to.</summary>
     [JsonIgnore] public Dictionary<string, (Guid UserId, string HardwareId)> Tokens { get; } = new();

@@ -4,6 +4,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using HeroIconsAvalonia.Enums;
 using Lanlera.App.Composition;
+using Lanlera.App.Services;
 
 namespace Lanlera.App.ViewModels;
 
@@ -16,6 +17,9 @@ public sealed partial class StaffDetailViewModel : ObservableObject
     private readonly AppServices _services;
     private readonly StaffListItemViewModel _person;
     private readonly int _retentionDays;
+
+    /// <summary>The screenshot thumbnails of this person, kept across periods: a few screens' worth.</summary>
+    private readonly BitmapLruCache _thumbnails = new(96);
 
     public StaffDetailViewModel(AppServices services, StaffListItemViewModel person, int retentionDays)
     {
@@ -118,9 +122,30 @@ public sealed partial class StaffDetailViewModel : ObservableObject
             Period = picked;
         });
 
-    /// <summary>Shows the active section over the current period.</summary>
+    /// <summary>
+    /// Shows the active section over the current period: a new view model each time, loading at once, so
+    /// what a section shows always belongs to the choice on screen; the one it replaces stops loading.
+    /// </summary>
     private void ShowSection()
-        => SectionContent = ActiveSection is { } section ? $"{section.Label} · {Period.Label}" : null;
+    {
+        (SectionContent as StaffReportViewModel)?.Close();
+        SectionContent = ActiveSection is { } section ? NewSection(section.Section) : null;
+    }
+
+    private StaffReportViewModel NewSection(StaffSection section)
+    {
+        var context = new StaffReportContext(_services.Api, _services.Clock, _services.Log, StaffId, StaffName, Period, TimeProvider.System);
+        StaffReportViewModel content = section switch
+        {
+            StaffSection.TimeTrack => new TimeTrackViewModel(context),
+            StaffSection.Screenshot => new ScreenshotGalleryViewModel(context, _thumbnails),
+            StaffSection.Browsing => new BrowsingHistoryViewModel(context),
+            StaffSection.AppHistory => new AppHistoryViewModel(context),
+            _ => new StaffSummaryViewModel(context),
+        };
+        content.LoadAsync().FireAndForget(_services.Log, "Loading a section of " + StaffName);
+        return content;
+    }
 }
 
 /// <summary>The sections of a person's detail.</summary>
