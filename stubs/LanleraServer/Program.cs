@@ -24,6 +24,7 @@ namespace LanleraServer
             app.MapStaff();
             app.MapSettings();
             app.MapApprovals();
+            app.MapReports();
             return app;
         }
     }
