@@ -56,7 +56,7 @@ public sealed partial class ShellViewModel : ObservableObject
 
     [ObservableProperty] private ShellIdentity _identity = new("", "", null, "", null);
 
-    /// <summary>What the right side shows: a person's detail, a route's page, or a line of text.</summary>
+    /// <summary>What the right side shows: a person's detail, a route's page, or a notice.</summary>
     [ObservableProperty] private object? _currentPage;
 
     private void OnIdentityChanged() => Dispatcher.UIThread.Post(Update);
@@ -141,10 +141,10 @@ public sealed partial class ShellViewModel : ObservableObject
         foreach (var r in VisibleRoutes) r.IsActive = ReferenceEquals(r, route);
         CurrentPage = route.Route switch
         {
-            ShellRoute.Staff => (object?)_detail ?? "Choose a person from the staff list.",
+            ShellRoute.Staff => (object?)_detail ?? new ShellNotice("Choose a person from the staff list."),
             ShellRoute.Settings => Settings(),
             ShellRoute.Codes => Codes(),
-            _ => route.Label,
+            _ => null,
         };
     }
 
@@ -225,3 +225,6 @@ public sealed record ShellIdentity(string CompanyName, string RoleLabel, string?
 
     public bool HasCompanyAvatar => CompanyAvatar is not null;
 }
+
+/// <summary>A line the shell shows where a page has nothing to show yet.</summary>
+public sealed record ShellNotice(string Text);
