@@ -14,15 +14,7 @@ public class SectionTests : IDisposable
 
     public void Dispose() => Directory.Delete(_root, true);
 
-    private async Task<AppServices> SignedIn(StandInHost server, string username)
-    {
-        var account = server.Account(username);
-        var services = new AppServices(AppPaths.Under(Path.Combine(_root, username)), server.Url);
-        var answer = await services.Api.ResumeAsync(account.HardwareId!, null, CancellationToken.None);
-        await services.Identity.AdoptAsync(answer!, "test", account.HardwareId!);
-        await services.RefreshAuthoritiesAsync();
-        return services;
-    }
+    private Task<AppServices> SignedIn(StandInHost server, string username) => server.SignInAsync(new AppServices(AppPaths.Under(Path.Combine(_root, username)), server.Url), username);
 
     /// <summary>What a section of <paramref name="person"/> reads from, over company days <paramref name="first"/>..<paramref name="last"/> from today.</summary>
     private static StaffReportContext Context(AppServices services, StandInHost server, string person, int first, int last = 0)

@@ -15,15 +15,7 @@ public class SettingsTests : IDisposable
     public void Dispose() => Directory.Delete(_root, true);
 
     /// <summary>A PC of its own (its own session and zone file) signed in as <paramref name="username"/>.</summary>
-    private async Task<AppServices> SignedIn(StandInHost server, string username)
-    {
-        var account = server.Account(username);
-        var services = new AppServices(AppPaths.Under(Path.Combine(_root, username)), server.Url);
-        var answer = await services.Api.ResumeAsync(account.HardwareId!, null, CancellationToken.None);
-        await services.Identity.AdoptAsync(answer!, "test", account.HardwareId);
-        await services.RefreshAuthoritiesAsync();
-        return services;
-    }
+    private Task<AppServices> SignedIn(StandInHost server, string username) => server.SignInAsync(new AppServices(AppPaths.Under(Path.Combine(_root, username)), server.Url), username);
 
     private static TimeZoneOption Zone(SettingsViewModel settings, string id) => settings.TimeZoneOptions.Single(o => o.Id == id);
 

@@ -1,3 +1,4 @@
+using Lanlera.App.Composition;
 using LanleraServer;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting.Server;
@@ -18,6 +19,16 @@ public sealed class StandInHost : IAsyncDisposable
     public Store Data => _app.Services.GetRequiredService<Store>();
 
     public User Account(string username) => Data.Users.Single(u => u.Username == username);
+
+    /// <summary>Signs <paramref name="services"/> in as <paramref name="username"/> by its PC's hardware id, with its authorities read.</summary>
+    public async Task<AppServices> SignInAsync(AppServices services, string username)
+    {
+        var hardwareId = Account(username).HardwareId!;
+        var answer = await services.Api.ResumeAsync(hardwareId, null, CancellationToken.None);
+        await services.Identity.AdoptAsync(answer!, "test", hardwareId);
+        await services.RefreshAuthoritiesAsync();
+        return services;
+    }
 
     public static async Task<StandInHost> StartAsync()
     {

@@ -17,15 +17,7 @@ public class TotpCodesTests : IDisposable
     /// <summary>The app's services over this test's folder, sealing with <see cref="Base64Protector"/>.</summary>
     private AppServices Services(string url) => new(AppPaths.Under(_root), url, new Base64Protector());
 
-    private async Task<AppServices> SignedIn(StandInHost server, string username)
-    {
-        var account = server.Account(username);
-        var services = Services(server.Url);
-        var answer = await services.Api.ResumeAsync(account.HardwareId!, null, CancellationToken.None);
-        await services.Identity.AdoptAsync(answer!, "test", account.HardwareId!);
-        await services.RefreshAuthoritiesAsync();
-        return services;
-    }
+    private Task<AppServices> SignedIn(StandInHost server, string username) => server.SignInAsync(Services(server.Url), username);
 
     private static void Choose(TotpCodesViewModel codes, string username)
         => codes.SelectStaffCommand.Execute(codes.StaffRows.Single(r => r.Username == username));

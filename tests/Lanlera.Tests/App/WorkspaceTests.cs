@@ -14,15 +14,7 @@ public class WorkspaceTests : IDisposable
     public void Dispose() => Directory.Delete(_root, true);
 
     /// <summary>The app's services for a PC signed in as <paramref name="username"/> against the stand-in.</summary>
-    private async Task<AppServices> SignedIn(StandInHost server, string username)
-    {
-        var account = server.Account(username);
-        var services = new AppServices(AppPaths.Under(_root), server.Url);
-        var answer = await services.Api.ResumeAsync(account.HardwareId!, null, CancellationToken.None);
-        await services.Identity.AdoptAsync(answer!, "test", account.HardwareId);
-        await services.RefreshAuthoritiesAsync();
-        return services;
-    }
+    private Task<AppServices> SignedIn(StandInHost server, string username) => server.SignInAsync(new AppServices(AppPaths.Under(_root), server.Url), username);
 
     [Fact]
     public void Routes_follow_the_capabilities()
