@@ -1,5 +1,3 @@
-using System.Text.Json;
-
 namespace Lanlera.Engine.Tracking;
 
 /// <summary>
@@ -8,8 +6,6 @@ namespace Lanlera.Engine.Tracking;
 /// </summary>
 public sealed class LiveStatus
 {
-    private static readonly JsonSerializerOptions JsonOptions = new(JsonSerializerDefaults.Web);
-
     public DateTimeOffset WrittenAtUtc { get; init; }
 
     /// <summary>How often the service rewrites the file, in seconds.</summary>
@@ -44,5 +40,5 @@ public sealed class LiveStatus
     public int? OpenIdleSeconds { get; init; }
 
     /// <summary>The snapshot in the file, or null when it is absent or corrupt.</summary>
-    public static LiveStatus? TryRead(string path) => Files.TryRead<LiveStatus>(path, JsonOptions);
+    public static LiveStatus? TryRead(string path) => Files.TryRead<LiveStatus>(path);
 }

@@ -9,15 +9,13 @@ namespace Lanlera.Engine.Tracking;
 /// </summary>
 public sealed class LocalTimeLedger
 {
-    private static readonly JsonSerializerOptions JsonOptions = new(JsonSerializerDefaults.Web);
-
     /// <summary>Where this PC's own record begins; the server holds what came before.</summary>
     public DateTimeOffset? CoverageStartUtc { get; init; }
 
     public IReadOnlyList<TimeTrackStoredWindow> Windows { get; init; } = [];
 
     /// <summary>The ledger in the file, or null when it is absent or unreadable.</summary>
-    public static LocalTimeLedger? TryRead(string path) => Files.TryRead<LocalTimeLedger>(path, JsonOptions);
+    public static LocalTimeLedger? TryRead(string path) => Files.TryRead<LocalTimeLedger>(path);
 
     /// <summary>
     /// The recorded time within [<paramref name="from"/>, <paramref name="to"/>): each window's part
@@ -41,11 +39,14 @@ public sealed class LocalTimeLedger
 /// <summary>Reads the small JSON files the service writes, which may be missing or mid-replace.</summary>
 internal static class Files
 {
-    public static T? TryRead<T>(string path, JsonSerializerOptions options) where T : class
+    /// <summary>The files' camelCase JSON, as the service writes it.</summary>
+    public static readonly JsonSerializerOptions Json = new(JsonSerializerDefaults.Web);
+
+    public static T? TryRead<T>(string path) where T : class
     {
         try
         {
-            return File.Exists(path) ? JsonSerializer.Deserialize<T>(File.ReadAllText(path), options) : null;
+            return File.Exists(path) ? JsonSerializer.Deserialize<T>(File.ReadAllText(path), Json) : null;
         }
         catch (Exception ex) when (ex is IOException or UnauthorizedAccessException or JsonException)
         {

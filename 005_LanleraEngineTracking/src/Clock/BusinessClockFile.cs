@@ -10,18 +10,16 @@ public sealed record BusinessClockFile(string TimeZoneId, Guid CompanyId)
 {
     public const string FileName = "business-clock.json";
 
-    private static readonly JsonSerializerOptions JsonOptions = new(JsonSerializerDefaults.Web);
-
     /// <summary>The zone kept in <paramref name="directory"/>, or null when none is.</summary>
     public static BusinessClockFile? Load(string directory)
-        => Files.TryRead<BusinessClockFile>(Path.Combine(directory, FileName), JsonOptions);
+        => Files.TryRead<BusinessClockFile>(Path.Combine(directory, FileName));
 
     /// <summary>Keeps the zone, replacing the file whole.</summary>
     public void Save(string directory)
     {
         Directory.CreateDirectory(directory);
         var path = Path.Combine(directory, FileName);
-        File.WriteAllText(path + ".tmp", JsonSerializer.Serialize(this, JsonOptions));
+        File.WriteAllText(path + ".tmp", JsonSerializer.Serialize(this, Files.Json));
         File.Move(path + ".tmp", path, overwrite: true);
     }
 }
