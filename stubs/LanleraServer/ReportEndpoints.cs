@@ -131,7 +131,7 @@ public static class ReportEndpoints
 
 /// <summary>
 /// A record of one moment, given like the time-track segments: a company day relative to today (0 today,
-/// -1 yesterday) and a wall time, so the seed stays current.
+/// -1 yesterday) and a wall time in the seed's zone, so the seed stays current.
 /// </summary>
 public abstract class DayRecord
 {
@@ -139,11 +139,7 @@ public abstract class DayRecord
     public int Day { get; set; }
     public TimeOnly At { get; set; }
 
-    public DateTimeOffset Instant(Store store, DateTimeOffset now)
-    {
-        var wall = store.ToCompany(now).Date.AddDays(Day) + At.ToTimeSpan();
-        return new DateTimeOffset(wall, store.Zone.GetUtcOffset(wall)).ToUniversalTime();
-    }
+    public DateTimeOffset Instant(Store store, DateTimeOffset now) => store.SeedInstant(now, Day, At);
 }
 
 /// <summary>A screen capture: an image file beside the seed.</summary>

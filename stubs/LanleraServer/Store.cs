@@ -22,11 +22,18 @@ public sealed class Store
     /// <summary>The seed file's folder: files the seed names (avatars) are found beside it.</summary>
     [JsonIgnore] public string Folder { get; private set; } = "";
 
+    /// <summary>
+    /// The zone the seed was loaded with: its days and wall times are read in it, so each record is one fixed
+    /// instant and a later zone change only changes how the app shows it.
+    /// </summary>
+    [JsonIgnore] public TimeZoneInfo SeedZone { get; private set; } = TimeZoneInfo.Utc;
+
     public static Store Load(string path)
     {
         var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))
                     ?? throw new InvalidDataException("Empty seed: " + path);
         store.Folder = Path.GetDirectoryName(Path.GetFullPath(path))!;
+        store.SeedZone = store.Zone;
         return store;
     }
 
@@ -37,14 +44,21 @@ public sealed class Store
 
     public TimeZoneInfo Zone => TimeZoneInfo.FindSystemTimeZoneById(Company.TimeZoneId);
 
+    /// <summary>The instant of a seed record's wall time, on its day counted from today, both in the seed's zone.</summary>
+    public DateTimeOffset SeedInstant(DateTimeOffset now, int day, TimeOnly at)
+    {
+        var wall = TimeZoneInfo.ConvertTime(now, SeedZone).Date.AddDays(day) + at.ToTimeSpan();
+        return new DateTimeOffset(wall, SeedZone.GetUtcOffset(wall)).ToUniversalTime();
+    }
+
+    /// <summary>The record kinds a person's records can hold.</summary>
+    public static readonly string[] DataTypes = ["timetrack", "screenshot", "browsing", "app_history"];
+
     /// <summary>
     /// Whether <paramref name="viewer"/> may see <paramref name="target"/>'s records of a kind: an
     /// admin all, a team leader the team's, a policeman those the granted package names, anyone
     /// their own.
     /// </summary>
-    /// <summary>The record kinds a person's records can hold.</summary>
-    public static readonly string[] DataTypes = ["timetrack", "screenshot", "browsing", "app_history"];
-
     public static bool MaySee(User viewer, User target, string dataType)
         => viewer.IsAdmin
            || viewer.Id == target.Id
@@ -104,13 +118,7 @@ public sealed class TrackSegment
     public TimeOnly To { get; set; }
     public string Kind { get; set; } = "working";
 
-    /// <summary>The segment's instants, its day counted from today in the company zone.</summary>
+    /// <summary>The segment's instants, its day counted from today in the seed's zone.</summary>
     public (DateTimeOffset Start, DateTimeOffset End) Instants(Store store, DateTimeOffset now)
-    {
-        var day = store.ToCompany(now).Date.AddDays(Day);
-        return (At(store.Zone, day + From.ToTimeSpan()), At(store.Zone, day + To.ToTimeSpan()));
-    }
-
-    private static DateTimeOffset At(TimeZoneInfo zone, DateTime wall)
-        => new DateTimeOffset(wall, zone.GetUtcOffset(wall)).ToUniversalTime();
+        => (store.SeedInstant(now, Day, From), store.SeedInstant(now, Day, To));
 }

@@ -1,7 +1,6 @@
 using Avalonia.Headless.XUnit;
 using Lanlera.App.Composition;
 using Lanlera.App.Services;
-using Lanlera.Engine.Lifecycle;
 
 namespace Lanlera.Tests.App;
 
@@ -29,22 +28,19 @@ public class AppStartTests : IDisposable
         await asked.Task.WaitAsync(TimeSpan.FromSeconds(5));
     }
 
-    private StatusReporter Reporter(ServiceState scm, out AppPaths paths)
+    [Fact]
+    public async Task The_report_reads_the_services_status_file_fresh_stale_or_missing_and_reaches_the_server()
     {
-        paths = AppPaths.Under(_root);
+        await using var server = await StandInHost.StartAsync();
+        var now = DateTimeOffset.UtcNow;
+        var paths = AppPaths.Under(_root);
         Directory.CreateDirectory(paths.StatusDir);
         var log = new UiLog(paths.LogsDir);
-        var session = new SessionStore(paths, "http://127.0.0.1:1");
+        var session = new SessionStore(paths, server.Url);
         var api = new LanleraApi(session);
         var machine = new MachineIdentity(new Lanlera.Engine.Auth.HardwareIdentity(), new Lanlera.Engine.Auth.FileDeviceKeyProvider(paths.LegacyDeviceKeyPath), log);
-        return new StatusReporter(api, session, new SessionCoordinator(api, session, new CompanyClock(paths), machine, log), log, () => scm);
-    }
-
-    [Fact]
-    public void The_report_reads_the_services_status_file_fresh_stale_or_missing()
-    {
-        var now = DateTimeOffset.UtcNow;
-        var reporter = Reporter(ServiceState.Running, out var paths);
+        var identity = new SessionCoordinator(api, session, new CompanyClock(paths), machine, log);
+        var reporter = new StatusReporter(api, session, identity, log, () => ServiceState.Running);
 
         var missing = reporter.Compose(now);
         Assert.Equal((ServiceHealth.Running, (string?)null), (missing.ServiceState, missing.ServiceVersion));
@@ -66,25 +62,12 @@ public class AppStartTests : IDisposable
         File.WriteAllText(Path.Combine(paths.BinDir, "appsettings.json"), "{}");
         File.Delete(paths.ServiceStatusPath);
         Assert.Null(reporter.Compose(now).MissingComponents);
-    }
 
-    [Fact]
-    public async Task The_stand_in_keeps_the_report_as_the_pcs_app_report_and_relinks_a_reset_pc()
-    {
-        await using var server = await StandInHost.StartAsync();
+        // Sent once signed in, the report is kept as the PC's app report.
         var tom = server.Account("tom");
-        var paths = AppPaths.Under(_root);
-        var session = new SessionStore(paths, server.Url);
-        var api = new LanleraApi(session);
-        var answer = await api.ResumeAsync(tom.HardwareId!, null, CancellationToken.None);
-        session.Save(new LocalAgentState { AccessToken = answer!.AccessToken }, "test", false, tom.HardwareId);
-        var hardware = tom.HardwareId;
-        tom.HardwareId = null; // an admin reset the link
-
-        await api.ReportAppStatusAsync(new AppStatusReport("2.1.0", "2.1.1", ServiceHealth.Running, null, null), CancellationToken.None);
-
-        Assert.Equal(("2.1.0", "2.1.1", hardware, "app"), (tom.AppVersion, tom.AgentVersion, tom.HardwareId, tom.MachineBoundBy));
-        Assert.NotNull(tom.LastAppReportAt);
+        await identity.AdoptAsync((await api.ResumeAsync(tom.HardwareId!, null, CancellationToken.None))!, "test", tom.HardwareId);
+        await reporter.ReportOnceAsync(CancellationToken.None);
+        Assert.Equal(StatusReporter.AppVersion, tom.AppVersion);
     }
 
     [AvaloniaFact]

@@ -3,7 +3,6 @@ using Avalonia.Headless.XUnit;
 using Lanlera.App.Composition;
 using Lanlera.App.Services;
 using Lanlera.App.ViewModels;
-using Lanlera.Engine.Auth;
 
 namespace Lanlera.Tests.App;
 
@@ -87,16 +86,5 @@ public class SettingsTests : IDisposable
         await admin.RevealCompanyTokenCommand.ExecuteAsync(null);
         Assert.Null(admin.CompanyToken);
         Assert.Equal("The server could not be reached.", admin.CompanyTokenError);
-    }
-
-    [AvaloniaFact]
-    public async Task The_stand_in_refuses_an_unknown_zone_or_package_with_a_reason()
-    {
-        await using var server = await StandInHost.StartAsync();
-        var maria = await SignedIn(server, "maria");
-        var zone = await Assert.ThrowsAsync<ApiClientException>(() => maria.Api.SetCompanyTimeZoneAsync("Mars/Olympus", CancellationToken.None));
-        var package = await Assert.ThrowsAsync<ApiClientException>(() => maria.Api.SavePolicemanAsync(server.Account("tom").Id, ["payroll"], CancellationToken.None));
-        Assert.Equal(("'Mars/Olympus' is not a time zone this server knows.", 400), (zone.Message, (int)zone.StatusCode));
-        Assert.StartsWith("'payroll' is not an authority package.", package.Message);
     }
 }

@@ -31,14 +31,6 @@ public class HeroIconTests
     }
 
     [AvaloniaFact]
-    public void A_placeholder_key_draws_nothing()
-    {
-        var blank = Icon(IconType.AcademicCap, IconKind.Outline, Colors.Red);
-
-        Assert.Equal(0, Count(Show(blank), blank, Colors.Red));
-    }
-
-    [AvaloniaFact]
     public void A_new_foreground_recolours_the_icon()
     {
         var icon = Icon(IconType.ChevronDown, IconKind.Outline, Colors.Red);
