@@ -139,7 +139,8 @@ public static class ServiceHealth
         return r is "stop" or "stopped" or "shutdown" or "service stopped" or "service stop" or "clean"
             || r is not null && (r.StartsWith("stopped by", StringComparison.Ordinal)
                                  || r.StartsWith("shutdown:", StringComparison.Ordinal)
-                                 || r.StartsWith("stop:", StringComparison.Ordinal));
+                                 || r.StartsWith("stop:", StringComparison.Ordinal)
+                                 || r.StartsWith("stop (", StringComparison.Ordinal));
     }
 
     /// <summary>The file's own words, joined: <c>"last exit …; last error …; N starts in 24 h"</c>.</summary>

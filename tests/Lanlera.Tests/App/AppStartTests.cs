@@ -57,6 +57,10 @@ public class AppStartTests : IDisposable
         Assert.Equal(ServiceHealth.Stale, stale.ServiceState);
         Assert.StartsWith("LanleraService,appsettings.json; service stale: running but its loop last ran", stale.MissingComponents);
 
+        // A stop the OS asked for is clean, however often the service started today.
+        File.WriteAllText(paths.ServiceStatusPath, $$"""{"lastExit":{"atUtc":"{{now.AddMinutes(-1):O}}","reason":"Stop (service control code)"},"startsLast24h":6}""");
+        Assert.Equal(ServiceHealth.Running, reporter.Compose(now).ServiceState);
+
         Directory.CreateDirectory(paths.BinDir);
         File.WriteAllText(Path.Combine(paths.BinDir, "LanleraService.exe"), "");
         File.WriteAllText(Path.Combine(paths.BinDir, "appsettings.json"), "{}");
