@@ -12,5 +12,5 @@ public sealed class StaffSummaryTopUrlViewModel : ObservableObject
 
     public int VisitCount { get; init; }
 
-    public string DisplayLine => string.IsNullOrWhiteSpace(Title) ? Url : Url ?? "";
+    public string DisplayLine => string.IsNullOrWhiteSpace(Title) ? Url : Title;
 }
