@@ -77,6 +77,13 @@ public partial class StatusCircleWindow : Window
             _cardHideTimer.Stop();
             HideCard();
         };
+        // While the pointer is over the card it stays open; leaving it starts the delayed hide.
+        _card.PointerEntered += (_, _) => _cardHideTimer.Stop();
+        _card.PointerExited += (_, _) =>
+        {
+            _cardHideTimer.Stop();
+            _cardHideTimer.Start();
+        };
 
         Root.PointerEntered += OnPointerEnteredCircle;
         Root.PointerExited += OnPointerExitedCircle;
@@ -94,6 +101,7 @@ public partial class StatusCircleWindow : Window
             if (StickerHost.HidesInsteadOfClosing(e.CloseReason, true))
             {
                 e.Cancel = true;
+                HideCard();
                 Hide();
             }
         };
