@@ -20,7 +20,7 @@ public partial class IconResources
         /// entry colours the whole icon. A new object tree is built on every call, and nothing is
         /// shared between calls.
         /// </summary>
-        public static object CreateFoldedPageIcon(IServiceProvider w)
+        public static object BuildDocumentPlusIcon(IServiceProvider w)
         {
             // The context carries the parent stack and the target property that the
             // DynamicResourceExtension reads when it is asked for a value.
@@ -101,10 +101,10 @@ public partial class IconResources
         }
         /// <summary>
         /// Builds the outlined-text page icon. It has the same structure, binding and push/pop
-        /// rules as CreateFoldedPageIcon: a page with text lines, plus a separate folded corner,
+        /// rules as BuildDocumentPlusIcon: a page with text lines, plus a separate folded corner,
         /// both bound to "Brush0".
         /// </summary>
-        public static object CreatePageOutlineIcon(IServiceProvider w)
+        public static object BuildDocumentTextIcon(IServiceProvider w)
         {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> _ctx = CreateContext(w);
             var drawingImage = new Avalonia.Media.DrawingImage();
@@ -156,7 +156,7 @@ public partial class IconResources
             var __meta_bind_0_ret_0 = __meta_bind_0_expr_0.ProvideValue(__meta_bind_0__ctx_0);
             _ctx.ProvideTargetProperty = null;
             Avalonia.AvaloniaObjectExtensions.Bind(__meta_bind_0_1, __meta_bind_0_value_0, __meta_bind_0_ret_0);
-            // The folded corner covers the same region as in CreateFoldedPageIcon but is traced in
+            // The folded corner covers the same region as in BuildDocumentPlusIcon but is traced in
             // the opposite direction. Under F1 a lone contour fills either way.
             _drawing1_0.Geometry = Avalonia.Media.Geometry.Parse("F1 M12.971 1.816Q13.2784 2.17048 13.5179 2.57404Q13.7573 2.97759 13.9211 3.41732Q14.0849 3.85704 14.1678 4.3189Q14.2507 4.78076 14.25 5.25L14.25 7.125C14.25 7.332 14.418 7.5 14.625 7.5L16.5 7.5Q16.9692 7.49935 17.4311 7.58223Q17.893 7.66512 18.3327 7.8289Q18.7724 7.99268 19.176 8.23211Q19.5795 8.47155 19.934 8.779Q19.852 8.46697 19.7495 8.16104Q19.647 7.8551 19.5246 7.55659Q19.4022 7.25809 19.2604 6.96831Q19.1185 6.67853 18.9578 6.39874Q18.7972 6.11895 18.6184 5.85038Q18.4396 5.5818 18.2435 5.32561Q18.0474 5.06941 17.8348 4.82672Q17.6223 4.58403 17.3941 4.35589Q17.166 4.12775 16.9233 3.91516Q16.6806 3.70258 16.4244 3.50647Q16.1682 3.31036 15.8996 3.13159Q15.631 2.95281 15.3513 2.79215Q15.0715 2.63149 14.7817 2.48964Q14.4919 2.34779 14.1934 2.22537Q13.8949 2.10295 13.589 2.0005Q13.283 1.89804 12.971 1.816L12.971 1.816Z");
             _ctx.PopParent();

@@ -11,7 +11,7 @@ public partial class IconResources {
         /// Every call returns a new image with its own brush binding, so callers never share an
         /// instance.
         /// </summary>
-        public static object BuildDocumentImage(global::System.IServiceProvider serviceProvider) {
+        public static object BuildArrowUpRightIcon(global::System.IServiceProvider serviceProvider) {
             // All objects built below are pushed onto this context, and the brush lookup reads
             // from it, so it has to exist before anything else.
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(serviceProvider);
@@ -84,10 +84,10 @@ public partial class IconResources {
         }
         
         /// <summary>
-        /// Same construction as BuildDocumentImage: image, group, one geometry drawing, with the
+        /// Same construction as BuildArrowUpRightIcon: image, group, one geometry drawing, with the
         /// fill bound to "Brush0". Only the path differs.
         /// </summary>
-        public static object BuildUploadImage(global::System.IServiceProvider serviceProvider) {
+        public static object BuildArrowUpTrayIcon(global::System.IServiceProvider serviceProvider) {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image;
             global::Avalonia.Media.DrawingGroup group;
@@ -120,7 +120,7 @@ public partial class IconResources {
             ctx.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
             brushBinding = brushExtension.ProvideValue(provider);
             ctx.ProvideTargetProperty = null;
-            // As in BuildDocumentImage, the fill is bound to the theme brush rather than copied,
+            // As in BuildArrowUpRightIcon, the fill is bound to the theme brush rather than copied,
             // so it updates when the resource changes.
             global::Avalonia.AvaloniaObjectExtensions.Bind(((global::Avalonia.AvaloniaObject)(brushTarget)), ((global::Avalonia.AvaloniaProperty)(brushProperty)), brushBinding, null);
             // The path has two subpaths under the even-odd rule: the arrow and the tray. They must
@@ -138,10 +138,10 @@ public partial class IconResources {
         }
         
         /// <summary>
-        /// Same construction as BuildDocumentImage, drawing the curved downward arrow. The order of
+        /// Same construction as BuildArrowUpRightIcon, drawing the curved downward arrow. The order of
         /// pushes, the brush binding and the pops are unchanged.
         /// </summary>
-        public static object BuildPinImage(global::System.IServiceProvider serviceProvider) {
+        public static object BuildArrowUturnDownIcon(global::System.IServiceProvider serviceProvider) {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image;
             global::Avalonia.Media.DrawingGroup group;

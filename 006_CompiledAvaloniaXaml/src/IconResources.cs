@@ -8,7 +8,7 @@ public partial class IconResources {
         /// must mirror that nesting while the brush binding is resolved, so every PushParent is
         /// matched by a PopParent in reverse order.
         /// </summary>
-        public static object BuildColumnsIcon3 (global::System.IServiceProvider param) {
+        public static object BuildChartBarIcon (global::System.IServiceProvider param) {
             var context = CreateContext(param);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage ();
             context.PushParent(image);
@@ -55,7 +55,7 @@ public partial class IconResources {
         /// Same nesting and pen as the column icon. The geometry is four open vertical strokes
         /// inside a rounded frame.
         /// </summary>
-        public static object BuildTableIcon (global::System.IServiceProvider param) {
+        public static object BuildChartBarSquareIcon (global::System.IServiceProvider param) {
             var context = CreateContext(param);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage ();
             context.PushParent(image);
@@ -92,7 +92,7 @@ public partial class IconResources {
         /// own Pen and its own binding, so a stroke setting changed on one does not alter the
         /// other.
         /// </summary>
-        public static object BuildPieChartIcon (global::System.IServiceProvider param) {
+        public static object BuildChartPieIcon (global::System.IServiceProvider param) {
             var context = CreateContext(param);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage ();
             context.PushParent(image);
@@ -151,7 +151,7 @@ public partial class IconResources {
         /// <summary>
         /// Single-drawing icon with the same nesting and pen as the column icon.
         /// </summary>
-        public static object BuildSpeechBubbleIcon (global::System.IServiceProvider param) {
+        public static object BuildChatBubbleBottomCenterIcon (global::System.IServiceProvider param) {
             var context = CreateContext(param);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage ();
             context.PushParent(image);
@@ -187,7 +187,7 @@ public partial class IconResources {
         /// The same bubble as the speech icon with two text lines added. The lines go into the same
         /// path, so one pen strokes everything.
         /// </summary>
-        public static object BuildMessageIcon (global::System.IServiceProvider param) {
+        public static object BuildChatBubbleBottomCenterTextIcon (global::System.IServiceProvider param) {
             var context = CreateContext(param);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage ();
             context.PushParent(image);

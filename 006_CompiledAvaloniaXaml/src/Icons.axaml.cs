@@ -13,7 +13,7 @@ public partial class IconResources {
         /// pops must stay balanced and nested (image, group, drawing, pen), so the stack is empty
         /// again when the image is returned.
         /// </summary>
-        public static object DocumentIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBookmarkSquareIcon(global::System.IServiceProvider serviceProvider)
         {
             // The context wraps the supplied service provider. The resource lookup below depends
             // on it to reach the surrounding resource dictionaries.
@@ -81,7 +81,7 @@ public partial class IconResources {
         /// This builder matches the one above except for its path data. The pen, brush key and
         /// parent stack order must stay the same so all icons restyle together.
         /// </summary>
-        public static object ShieldIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBookOpenIcon(global::System.IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -118,7 +118,7 @@ public partial class IconResources {
         /// This builder has the same structure and pen settings as the others. Only the geometry
         /// differs.
         /// </summary>
-        public static object MailIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBriefcaseIcon(global::System.IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -158,7 +158,7 @@ public partial class IconResources {
         /// This builder has the same structure as the others. Its long path joins many curve
         /// subpaths, and all of them are stroked by the single pen below.
         /// </summary>
-        public static object UserIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBugAntIcon(global::System.IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -195,7 +195,7 @@ public partial class IconResources {
         /// This builder has the same structure and pen settings as the others. Only the geometry
         /// differs.
         /// </summary>
-        public static object HomeIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBuildingLibraryIcon(global::System.IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -234,7 +234,7 @@ public partial class IconResources {
         /// This builder has the same structure as the others. Its path is mostly straight "L"
         /// segments with a few "C" cubic curves.
         /// </summary>
-        public static object BuildingIcon(global::System.IServiceProvider serviceProvider)
+        public static object BuildBuildingOfficeIcon(global::System.IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();

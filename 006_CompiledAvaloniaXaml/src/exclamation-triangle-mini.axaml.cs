@@ -16,7 +16,7 @@ public partial class IconResources
         /// outline inside a DrawingGroup. The outline is drawn with a pen only and gets no fill
         /// brush, so only the stroke is visible.
         /// </summary>
-        public static object BuildWarningIcon(IServiceProvider serviceProvider)
+        public static object BuildExclamationTriangleIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             var image = new DrawingImage();
@@ -140,7 +140,7 @@ public partial class IconResources
         /// closing segment 15 11.25 to 12.75 9 are all subpaths of that one geometry, so they share
         /// a single pen.
         /// </summary>
-        public static object BuildEditIcon2(IServiceProvider serviceProvider)
+        public static object BuildEyeDropperIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             var image = new DrawingImage();
@@ -177,7 +177,7 @@ public partial class IconResources
         /// Builds the crossed-out eye as one path. It combines the eye outline, which is broken
         /// where the slash passes, with the slash from (3, 3) to (21, 21) and a partial pupil arc.
         /// </summary>
-        public static object BuildEyeOffIcon(IServiceProvider serviceProvider)
+        public static object BuildEyeSlashIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             var image = new DrawingImage();

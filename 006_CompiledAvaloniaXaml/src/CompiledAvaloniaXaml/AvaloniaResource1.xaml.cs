@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
             /// right, plus a diagonal arrow leaving toward the corner at 21,3. Each call returns a
             /// new image with its own pen, so callers never share pen or brush state.
             /// </summary>
-            public static object BuildExternalLinkIcon(IServiceProvider serviceProvider) {
+            public static object BuildArrowTopRightOnSquareIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 // The round caps and joins draw every segment end and corner as a semicircle, so
                 // MiterLimit 4 has no visible effect here. The width of 1.5 is measured in path
@@ -45,11 +45,11 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Trend-up icon: a line rising from the left to a bend at 13.286,8.464, which then
+            /// Trend-down icon: a line falling from the left to a bend at 13.286,8.464, which then
             /// curves to an arrowhead at 18.368,17.792. The repeated steps are identical to those
             /// in the external-link builder.
             /// </summary>
-            public static object BuildTrendUpIcon(IServiceProvider serviceProvider) {
+            public static object BuildArrowTrendingDownIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 var pen = new Pen { LineCap = PenLineCap.Round, LineJoin = PenLineJoin.Round, MiterLimit = 4d, Thickness = 1.5 };
                 context.ProvideTargetProperty = Pen.BrushProperty;
@@ -68,10 +68,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Trend-down icon: a mirror of trend-up, falling to 9,11.25 and then curving up to an
+            /// Trend-up icon: a mirror of trend-down, rising to 9,11.25 and then curving up to an
             /// arrowhead tip at 21.86,8.818.
             /// </summary>
-            public static object BuildTrendDownIcon(IServiceProvider serviceProvider) {
+            public static object BuildArrowTrendingUpIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 var pen = new Pen { LineCap = PenLineCap.Round, LineJoin = PenLineJoin.Round, MiterLimit = 4d, Thickness = 1.5 };
                 context.ProvideTargetProperty = Pen.BrushProperty;
@@ -90,7 +90,7 @@ namespace CompiledAvaloniaXaml
             /// Plain upward arrow: a shaft from 12,21 to 12,3 with two wings that each run 7.5
             /// across and 7.5 down.
             /// </summary>
-            public static object BuildArrowUpIcon4(IServiceProvider serviceProvider) {
+            public static object BuildArrowUpIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 var pen = new Pen { LineCap = PenLineCap.Round, LineJoin = PenLineJoin.Round, MiterLimit = 4d, Thickness = 1.5 };
                 context.ProvideTargetProperty = Pen.BrushProperty;
@@ -131,7 +131,7 @@ namespace CompiledAvaloniaXaml
             /// Diagonal arrow from 19.5,19.5 to its tip at 4.5,4.5, with wings 11.25 long running
             /// along both edges.
             /// </summary>
-            public static object BuildCornerArrowIcon(IServiceProvider serviceProvider) {
+            public static object BuildArrowUpLeftIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 var pen = new Pen { LineCap = PenLineCap.Round, LineJoin = PenLineJoin.Round, MiterLimit = 4d, Thickness = 1.5 };
                 context.ProvideTargetProperty = Pen.BrushProperty;

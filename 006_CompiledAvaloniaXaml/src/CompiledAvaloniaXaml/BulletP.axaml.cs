@@ -19,7 +19,7 @@ namespace CompiledAvaloniaXaml
             /// The fill is bound to the "Brush0" resource, not copied from it. The result is typed
             /// as object, so callers must cast it to DrawingImage.
             /// </summary>
-            public static object BuildCardIcon(System.IServiceProvider w)
+            public static object BuildTvIcon(System.IServiceProvider w)
             {
 #pragma warning disable 219
                 // Each build gets its own context from the given provider. Resource lookups below
@@ -131,7 +131,7 @@ namespace CompiledAvaloniaXaml
             /// fill is bound to "Brush0", following the same push, bind and pop order as the
             /// monitor icon.
             /// </summary>
-            public static object BuildDeviceIcon(System.IServiceProvider w)
+            public static object BuildUnderlineIcon(System.IServiceProvider w)
             {
 #pragma warning disable 219
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(w);

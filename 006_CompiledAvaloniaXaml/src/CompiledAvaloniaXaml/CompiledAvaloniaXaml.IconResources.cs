@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
             /// stack must be empty again on return, so every PushParent below has a matching
             /// PopParent.
             /// </summary>
-            public static object BuildStrokedDrawingImage(global::System.IServiceProvider provideValueTarget)
+            public static object BuildPrinterIcon(global::System.IServiceProvider provideValueTarget)
             {
                 // The context wraps the caller's service provider. The dynamic resource lookup
                 // below resolves "Brush0" through the parents pushed onto it, so it must exist
@@ -90,7 +90,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the same structure as the other builders: one group holding one stroked
             /// GeometryDrawing with the shared theme brush and a round-capped pen of thickness 1.5.
             /// </summary>
-            public static object BuildOutlinedDrawingImage(global::System.IServiceProvider provideValueTarget)
+            public static object BuildPuzzlePieceIcon(global::System.IServiceProvider provideValueTarget)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> ctx = CreateContext(provideValueTarget);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();
@@ -143,7 +143,7 @@ namespace CompiledAvaloniaXaml
             /// brush and pen settings. Children paint in the order they are added, so the second
             /// geometry is drawn on top of the first.
             /// </summary>
-            public static object BuildMultiPartDrawingImage(global::System.IServiceProvider provideValueTarget)
+            public static object BuildQrCodeIcon(global::System.IServiceProvider provideValueTarget)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> ctx = CreateContext(provideValueTarget);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();
@@ -231,7 +231,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a single stroked geometry: a circle of radius 9 around (12, 12), with a
             /// hook-shaped stroke and a dot inside.
             /// </summary>
-            public static object BuildCircleDrawingImage(global::System.IServiceProvider provideValueTarget)
+            public static object BuildQuestionMarkCircleIcon(global::System.IServiceProvider provideValueTarget)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> ctx = CreateContext(provideValueTarget);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();

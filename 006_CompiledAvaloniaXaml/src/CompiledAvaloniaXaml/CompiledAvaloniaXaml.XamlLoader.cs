@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
             /// DrawingGroup with a single GeometryDrawing, stroked by a Pen whose brush comes from
             /// the "Brush0" resource.
             /// </summary>
-            public static object BuildGridIcon(System.IServiceProvider serviceProvider)
+            public static object BuildCpuChipIcon(System.IServiceProvider serviceProvider)
             {
                 #pragma warning disable 1634, 1691
                 // The context tracks the chain of objects under construction so that the dynamic
@@ -89,7 +89,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the same image tree and pen as the other builders. Only the path geometry
             /// differs.
             /// </summary>
-            public static object BuildListIcon(System.IServiceProvider serviceProvider)
+            public static object BuildCreditCardIcon(System.IServiceProvider serviceProvider)
             {
                 #pragma warning disable 1634, 1691
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
@@ -194,7 +194,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the same image tree and pen as the other builders. Only the path geometry
             /// differs.
             /// </summary>
-            public static object BuildArrowsIcon(System.IServiceProvider serviceProvider)
+            public static object BuildCubeTransparentIcon(System.IServiceProvider serviceProvider)
             {
                 #pragma warning disable 1634, 1691
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
@@ -247,7 +247,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the same image tree and pen as the other builders. Only the path geometry
             /// differs.
             /// </summary>
-            public static object BuildClockIcon(System.IServiceProvider serviceProvider)
+            public static object BuildCurrencyBangladeshiIcon(System.IServiceProvider serviceProvider)
             {
                 #pragma warning disable 1634, 1691
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);

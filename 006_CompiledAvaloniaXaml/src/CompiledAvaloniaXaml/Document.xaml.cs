@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
             /// two GeometryDrawings, both filled from the "Brush0" resource. Callers never share an
             /// instance, and the result is typed as object.
             /// </summary>
-            public static object BuildPageIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildDeviceTabletIcon(global::System.IServiceProvider serviceProvider)
             {
                 // Every later step goes through this one context, both the parent stack and the
                 // target-property slot, so it must not be swapped partway through.
@@ -92,7 +92,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the page icon: a page outline and a fold, both filled from
             /// "Brush0", with a new image on every call.
             /// </summary>
-            public static object BuildFoldedPageIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildDocumentIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -144,7 +144,7 @@ namespace CompiledAvaloniaXaml
             /// Page with a download arrow, plus the same fold shape as the folded page icon, filled
             /// from "Brush0". A new image is returned on every call.
             /// </summary>
-            public static object BuildDownloadIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildDocumentArrowDownIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();

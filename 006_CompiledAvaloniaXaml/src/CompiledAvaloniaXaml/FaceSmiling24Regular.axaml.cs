@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             /// GeometryDrawing. Every call creates new objects and a new brush binding, so callers
             /// never share a returned image.
             /// </summary>
-            public static object BuildPinnedIcon(global::System.IServiceProvider param)
+            public static object BuildEyeDropperIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __xamlIlResult43 = new global::Avalonia.Media.DrawingImage();
@@ -65,7 +65,7 @@ namespace CompiledAvaloniaXaml
             /// pupil edge. All three bind the same "Brush0" resource, so their paint order makes no
             /// visible difference.
             /// </summary>
-            public static object BuildHiddenEyeIcon(global::System.IServiceProvider param)
+            public static object BuildEyeSlashIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __xamlIlResult43 = new global::Avalonia.Media.DrawingImage();
@@ -141,7 +141,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the smiling face as one GeometryDrawing whose single path holds the disc,
             /// both eyes and the mouth.
             /// </summary>
-            public static object BuildSmileIcon(global::System.IServiceProvider param)
+            public static object BuildFaceFrownIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var __xamlIlResult43 = new global::Avalonia.Media.DrawingImage();

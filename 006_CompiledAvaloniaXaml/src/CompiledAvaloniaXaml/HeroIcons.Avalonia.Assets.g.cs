@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml {
         
         private partial class IconBuilders2 {
             
-            public static object BuildPinIcon2(IServiceProvider serviceProvider) {
+            public static object BuildMapPinIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage _1 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage t0 = _1;
@@ -106,7 +106,7 @@ namespace CompiledAvaloniaXaml {
                 return _1;
             }
             
-            public static object BuildOutlineIcon(IServiceProvider serviceProvider) {
+            public static object BuildMegaphoneIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage _1 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage t0 = _1;

@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml {
     public partial class IconResources {
         private partial class IconBuilders {
             
-            public static object BuildColumnsIcon2(System.IServiceProvider parent) {
+            public static object BuildAdjustmentsVerticalIcon(System.IServiceProvider parent) {
                 
                 global::Avalonia.Media.DrawingImage resources2 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingGroup resources1 = new global::Avalonia.Media.DrawingGroup();
@@ -130,7 +130,7 @@ namespace CompiledAvaloniaXaml {
                 return resources4;
             }
             
-            public static object BuildUploadArchiveIcon(System.IServiceProvider parent) {
+            public static object BuildArchiveBoxArrowDownIcon(System.IServiceProvider parent) {
                 
                 global::Avalonia.Media.DrawingImage resources6 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingGroup resources1 = new global::Avalonia.Media.DrawingGroup();
@@ -163,7 +163,7 @@ namespace CompiledAvaloniaXaml {
                 return resources6;
             }
             
-            public static object BuildArchiveMoveIcon(System.IServiceProvider parent) {
+            public static object BuildArchiveBoxXMarkIcon(System.IServiceProvider parent) {
                 
                 global::Avalonia.Media.DrawingImage resources8 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingGroup resources1 = new global::Avalonia.Media.DrawingGroup();
@@ -197,7 +197,7 @@ namespace CompiledAvaloniaXaml {
                 return resources8;
             }
             
-            public static object BuildDownloadArrowIcon(System.IServiceProvider parent) {
+            public static object BuildArrowDownIcon(System.IServiceProvider parent) {
                 
                 global::Avalonia.Media.DrawingImage resources10 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingGroup resources1 = new global::Avalonia.Media.DrawingGroup();

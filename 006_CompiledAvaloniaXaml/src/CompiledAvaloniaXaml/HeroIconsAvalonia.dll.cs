@@ -24,7 +24,7 @@ namespace CompiledAvaloniaXaml {
             /// value is typed Object so it can serve as a deferred resource factory. Each call
             /// builds a new image, so instances are not shared between callers.
             /// </summary>
-            public static Object BuildDrawingImage13(IServiceProvider param) {
+            public static Object BuildBuildingLibraryIcon(IServiceProvider param) {
                 // All three brush lookups are resolved relative to this context. If "Brush0" is
                 // missing from the reachable resources, the binding resolves to nothing and the
                 // shapes render without a fill instead of throwing here.

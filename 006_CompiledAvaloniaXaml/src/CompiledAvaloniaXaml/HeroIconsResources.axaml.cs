@@ -101,7 +101,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the video icon: one path with three figures, two vertical bars and a
             /// play-shaped triangle.
             /// </summary>
-            public static object BuildVideoIcon(IServiceProvider w)
+            public static object BuildPlayPauseIcon(IServiceProvider w)
             {
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext = CreateContext(w);
                 var image = new DrawingImage();
@@ -129,7 +129,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the plus icon from two crossing 15-long strokes centred on (12, 12): vertical
             /// from y=4.5 to 19.5 and horizontal from x=19.5 to 4.5.
             /// </summary>
-            public static object BuildPlusIcon2(IServiceProvider w)
+            public static object BuildPlusIcon(IServiceProvider w)
             {
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext = CreateContext(w);
                 var image = new DrawingImage();

@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class IconBuilders
         {
-            public static object BuildSettingsIcon(global::System.IServiceProvider provider)
+            public static object BuildCog8ToothIcon(global::System.IServiceProvider provider)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(provider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -60,7 +60,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildTerminalIcon(global::System.IServiceProvider provider)
+            public static object BuildCommandLineIcon(global::System.IServiceProvider provider)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(provider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -93,7 +93,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildMonitorIcon(global::System.IServiceProvider provider)
+            public static object BuildComputerDesktopIcon(global::System.IServiceProvider provider)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(provider);
                 var image = new global::Avalonia.Media.DrawingImage();

@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             /// holds one GeometryDrawing, and that drawing's Brush is bound to the "Brush0"
             /// resource. The caller receives it as object.
             /// </summary>
-            public static object BuildCloseIcon5(IServiceProvider serviceProvider)
+            public static object BuildBoltSlashIcon(IServiceProvider serviceProvider)
             {
                 // The context holds a stack of parent objects. Every PushParent below is matched
                 // by a PopParent in reverse order before returning. If a push or pop is left
@@ -122,7 +122,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the Hidden icon, a bookmark crossed by a diagonal slash. The steps and their
             /// order are the same as in the Close builder.
             /// </summary>
-            public static object BuildHiddenIcon2(IServiceProvider serviceProvider)
+            public static object BuildBookmarkSlashIcon(IServiceProvider serviceProvider)
             {
                 // The same push/pop balance applies: image, group and drawing are pushed in that
                 // order and popped in reverse.
@@ -165,7 +165,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the Frame icon, a rounded square with a bookmark-shaped cut-out. The steps
             /// are the same as in the Close builder.
             /// </summary>
-            public static object BuildFrameIcon7(IServiceProvider serviceProvider)
+            public static object BuildBookmarkSquareIcon(IServiceProvider serviceProvider)
             {
                 // The same push/pop balance applies: image, group and drawing are pushed in that
                 // order and popped in reverse.
@@ -208,7 +208,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the Book icon, two page shapes on either side of a central gap. The steps are
             /// the same as in the Close builder.
             /// </summary>
-            public static object BuildBookIcon(IServiceProvider serviceProvider)
+            public static object BuildBookOpenIcon(IServiceProvider serviceProvider)
             {
                 // The same push/pop balance applies: image, group and drawing are pushed in that
                 // order and popped in reverse.

@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml {
             /// GeometryDrawing with a themed Pen. The return type is object, so callers must cast
             /// to DrawingImage (or IImage) themselves.
             /// </summary>
-            public static object CreateExportIcon(System.IServiceProvider w) {
+            public static object BuildArrowUpOnSquareIcon(System.IServiceProvider w) {
                 // The context built from the service provider carries the parent stack and the
                 // target-property slot that the DynamicResource lookup below reads. The
                 // DynamicResource reads that context to find where the resource should be looked
@@ -107,7 +107,7 @@ namespace CompiledAvaloniaXaml {
             /// round caps and joins, and a thickness of 1.5. Only the path data differs. Keep the
             /// pen settings identical across icons so they look consistent side by side.
             /// </summary>
-            public static object CreateShareIcon(System.IServiceProvider w) {
+            public static object BuildArrowUpOnSquareStackIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 Avalonia.Media.DrawingImage reference;
                 reference = new Avalonia.Media.DrawingImage();
@@ -168,7 +168,7 @@ namespace CompiledAvaloniaXaml {
             /// forming the arrowhead. It is built on the same pen and parent-stack pattern as the
             /// other icons.
             /// </summary>
-            public static object CreateExternalLinkIcon(System.IServiceProvider w) {
+            public static object BuildArrowUpRightIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 Avalonia.Media.DrawingImage reference;
                 reference = new Avalonia.Media.DrawingImage();
@@ -227,7 +227,7 @@ namespace CompiledAvaloniaXaml {
             /// Upload-tray icon: an open tray with rounded lower corners and an arrow pointing up
             /// out of it. The pen settings match the other icons.
             /// </summary>
-            public static object CreateUploadTrayIcon(System.IServiceProvider w) {
+            public static object BuildArrowUpTrayIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 Avalonia.Media.DrawingImage reference;
                 reference = new Avalonia.Media.DrawingImage();
@@ -285,7 +285,7 @@ namespace CompiledAvaloniaXaml {
             /// Download icon with the suffix 2. It is built exactly like the others, and only its
             /// path data is its own.
             /// </summary>
-            public static object CreateDownloadIcon2(System.IServiceProvider w) {
+            public static object BuildArrowUturnDownIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 Avalonia.Media.DrawingImage reference;
                 reference = new Avalonia.Media.DrawingImage();

@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
 /// Builds a camera body with a wedge-shaped lens on its right, as one filled DrawingImage. Each
 /// call returns a new image, so no instance is shared between users.
 /// </summary>
-public static object BuildPanelIcon3(global::System.IServiceProvider param)
+public static object BuildVideoCameraIcon(global::System.IServiceProvider param)
 {
 var __ctx = CreateContext(param);
 var __item_ =  new global::Avalonia.Media.DrawingImage
@@ -63,7 +63,7 @@ return __item__ty_;
 /// Builds the crossed-out camera. The slash runs from (2.25, 2.25) to (21.75, 21.75). The body and
 /// lens are cut where the slash passes, leaving gaps so the stroke reads on a single fill colour.
 /// </summary>
-public static object BuildHiddenIcon(global::System.IServiceProvider param)
+public static object BuildVideoCameraSlashIcon(global::System.IServiceProvider param)
 {
 var __ctx = CreateContext(param);
 var __item_ =  new global::Avalonia.Media.DrawingImage
@@ -105,7 +105,7 @@ return __item__ty_;
 /// 2.25 to 7.5, a square middle from 9 to 15, and a rounded right column from 16.5 to 21.75. Gaps
 /// of 1.5 separate them.
 /// </summary>
-public static object BuildPauseIcon2(global::System.IServiceProvider param)
+public static object BuildViewColumnsIcon(global::System.IServiceProvider param)
 {
 var __ctx = CreateContext(param);
 var __item_ =  new global::Avalonia.Media.DrawingImage

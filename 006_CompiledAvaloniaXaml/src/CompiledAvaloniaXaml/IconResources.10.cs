@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
         /// down. The service provider supplies the resource and parent context that the brush
         /// lookup resolves against.
         /// </summary>
-        public static object CreateDownloadIcon(global::System.IServiceProvider _)
+        public static object BuildDocumentArrowDownIcon(global::System.IServiceProvider _)
         {
             // The context is created from the provider passed in. It must exist before anything is
             // pushed, since all parent tracking and the brush lookup go through it.
@@ -91,7 +91,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the outline upload icon. It is the same page as the download icon, with the arrow
         /// pointing up.
         /// </summary>
-        public static object CreateUploadIcon(global::System.IServiceProvider _)
+        public static object BuildDocumentArrowUpIcon(global::System.IServiceProvider _)
         {
             global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
@@ -137,7 +137,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the outline chart icon: the shared page with three vertical bars of rising
         /// height.
         /// </summary>
-        public static object CreateChartIcon(global::System.IServiceProvider _)
+        public static object BuildDocumentChartBarIcon(global::System.IServiceProvider _)
         {
             global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();
@@ -182,7 +182,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the outline page icon with a check mark. It uses the same pen settings and brush
         /// key as the other icons, so all four keep the same stroke weight and colour.
         /// </summary>
-        public static object CreateDocumentCheckIcon(global::System.IServiceProvider _)
+        public static object BuildDocumentCheckIcon(global::System.IServiceProvider _)
         {
             global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> __context = CreateContext(_);
             var __root = new global::Avalonia.Media.DrawingImage();

@@ -8,7 +8,7 @@ namespace CompiledAvaloniaXaml {
             /// in roughly the 2.25 to 21.75 range, and with a 1.5 stroke (0.75 on each side) the
             /// ink spans about 1.5 to 22.5.
             /// </summary>
-            public static object BuildOutlinedCardIcon(global::System.IServiceProvider svcProvider) {
+            public static object BuildInboxStackIcon(global::System.IServiceProvider svcProvider) {
                 // The context keeps a parent stack that the dynamic resource lookup walks to find
                 // "Brush0". Every PushParent below must be matched by a PopParent in reverse
                 // order, or a later lookup on this context would see the wrong parent chain.
@@ -87,7 +87,7 @@ namespace CompiledAvaloniaXaml {
             /// group, drawing and pen, bind the brush, then pop in reverse order. The pen settings
             /// match so that icons look alike side by side.
             /// </summary>
-            public static object BuildCircleEditIcon(global::System.IServiceProvider svcProvider) {
+            public static object BuildInformationCircleIcon(global::System.IServiceProvider svcProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> __context = CreateContext(svcProvider);
                 var drawingImage = new global::Avalonia.Media.DrawingImage();
                 var drawingImageParent = drawingImage;
@@ -139,7 +139,7 @@ namespace CompiledAvaloniaXaml {
             /// This icon has the same construction as the others. Its path is only straight
             /// segments, so the round caps decide how every line end looks.
             /// </summary>
-            public static object BuildSlashedLinesIcon(global::System.IServiceProvider svcProvider) {
+            public static object BuildItalicIcon(global::System.IServiceProvider svcProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> __context = CreateContext(svcProvider);
                 var drawingImage = new global::Avalonia.Media.DrawingImage();
                 var drawingImageParent = drawingImage;
@@ -192,7 +192,7 @@ namespace CompiledAvaloniaXaml {
             /// This icon has the same construction as the others. The path mixes open strokes with
             /// a closed outline, and both are drawn with the one pen.
             /// </summary>
-            public static object BuildCurvedPenIcon(global::System.IServiceProvider svcProvider) {
+            public static object BuildKeyIcon(global::System.IServiceProvider svcProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> __context = CreateContext(svcProvider);
                 var drawingImage = new global::Avalonia.Media.DrawingImage();
                 var drawingImageParent = drawingImage;

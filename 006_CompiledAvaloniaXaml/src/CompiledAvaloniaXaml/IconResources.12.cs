@@ -22,7 +22,7 @@ namespace CompiledAvaloniaXaml {
             /// stroked GeometryDrawing. Each call returns a new instance, so callers never share
             /// one image.
             /// </summary>
-            public static object BuildSearchIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildMagnifyingGlassMinusIcon(global::System.IServiceProvider serviceProvider)
             {
                 // Every PushParent below is matched by a PopParent in reverse order, so the
                 // context's parent stack is back to its starting depth when the method returns.
@@ -87,7 +87,7 @@ namespace CompiledAvaloniaXaml {
             /// step, so any change to the pen or the parent-stack order should be made in all three
             /// builders together.
             /// </summary>
-            public static object BuildAddIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildMagnifyingGlassPlusIcon(global::System.IServiceProvider serviceProvider)
             {
                 var provider = CreateContext(serviceProvider);
                 var obj = new DrawingImage();
@@ -128,7 +128,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the folded map icon with the same structure and pen as the other two
             /// builders.
             /// </summary>
-            public static object BuildPackageIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildMapIcon(global::System.IServiceProvider serviceProvider)
             {
                 var provider = CreateContext(serviceProvider);
                 var obj = new DrawingImage();

@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the card icon as a DrawingImage. It consists of three rounded rectangles,
             /// stroked and not filled, in a 1.5-wide pen bound to the theme brush "Brush0".
             /// </summary>
-            public static object BuildCardIcon(System.IServiceProvider w) {
+            public static object BuildRectangleGroupIcon(System.IServiceProvider w) {
                 // The context wraps the given service provider, and resource lookups for the brush
                 // go through it. The method returns object so it can serve as a generic factory
                 // for a resource dictionary entry.
@@ -110,7 +110,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the tray icon with the same structure, pen and brush binding as the card
             /// icon. Only the geometry differs.
             /// </summary>
-            public static object BuildTrayIcon(System.IServiceProvider w) {
+            public static object BuildRectangleStackIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(w);
                 global::Avalonia.Media.DrawingImage obj1 = default(global::Avalonia.Media.DrawingImage);
                 global::Avalonia.Media.DrawingImage obj2 = default(global::Avalonia.Media.DrawingImage);
@@ -177,7 +177,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the edit icon with the same structure and pen as the other icons. Only the
             /// geometry differs.
             /// </summary>
-            public static object BuildEditIcon3(System.IServiceProvider w) {
+            public static object BuildRocketLaunchIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(w);
                 global::Avalonia.Media.DrawingImage obj1 = default(global::Avalonia.Media.DrawingImage);
                 global::Avalonia.Media.DrawingImage obj2 = default(global::Avalonia.Media.DrawingImage);
@@ -243,7 +243,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Builds the pin icon with the same structure, pen and theme binding as the others.
             /// </summary>
-            public static object BuildPinIcon(System.IServiceProvider w) {
+            public static object BuildRssIcon(System.IServiceProvider w) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(w);
                 global::Avalonia.Media.DrawingImage obj1 = default(global::Avalonia.Media.DrawingImage);
                 global::Avalonia.Media.DrawingImage obj2 = default(global::Avalonia.Media.DrawingImage);

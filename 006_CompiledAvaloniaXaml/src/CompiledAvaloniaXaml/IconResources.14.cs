@@ -17,7 +17,7 @@ public partial class IconResources
         /// drawing, pen, and they must stay balanced. The resource extension reads this parent
         /// stack to find where to look up "Brush0".
         /// </summary>
-        public static object BuildOutlineIcon(IServiceProvider serviceProvider)
+        public static object BuildTagIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             DrawingImage image = new DrawingImage();
@@ -87,10 +87,10 @@ public partial class IconResources
         }
 
         /// <summary>
-        /// This uses the same image, group, drawing and pen nesting as BuildOutlineIcon, but with a
+        /// This uses the same image, group, drawing and pen nesting as BuildTagIcon, but with a
         /// single drawing. Every M in the path starts a new subpath, and one pen strokes them all.
         /// </summary>
-        public static object BuildTrayIcon2(IServiceProvider serviceProvider)
+        public static object BuildTicketIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             DrawingImage image = new DrawingImage();
@@ -168,7 +168,7 @@ public partial class IconResources
         /// This is built like the others: one drawing and one 1.5-wide round pen bound to "Brush0".
         /// It returns a new DrawingImage on each call.
         /// </summary>
-        public static object BuildSaveIcon(IServiceProvider serviceProvider)
+        public static object BuildTrophyIcon(IServiceProvider serviceProvider)
         {
             XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
             DrawingImage image = new DrawingImage();

@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml
             /// again, so no two callers share an instance. The return type is object, but the value
             /// is always the DrawingImage created here.
             /// </summary>
-            public static object BuildDownloadTrayIcon2(global::System.IServiceProvider
+            public static object BuildArchiveBoxArrowDownIcon(global::System.IServiceProvider
             w)
             {
                 // One context serves the whole call and carries the parent stack and target
@@ -104,11 +104,11 @@ namespace CompiledAvaloniaXaml
                 return ab;
             }
             /// <summary>
-            /// Same lid and tray body as BuildDownloadTrayIcon2, but the hole is a cross instead of
+            /// Same lid and tray body as BuildArchiveBoxArrowDownIcon, but the hole is a cross instead of
             /// an arrow. The lid string is repeated verbatim, so edit both copies together to keep
             /// the icons aligned.
             /// </summary>
-            public static object BuildCloseIcon4(global::System.IServiceProvider
+            public static object BuildArchiveBoxXMarkIcon(global::System.IServiceProvider
             w)
             {
                 var x = CreateContext(w);
@@ -179,7 +179,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a single downward arrow. The stem spans x 11.25 to 12.75 starting at y 2.25,
             /// the head widens from about x 3.73 to 20.27, and the tip is near y 21.75.
             /// </summary>
-            public static object BuildUploadIcon3(global::System.IServiceProvider
+            public static object BuildArrowDownIcon(global::System.IServiceProvider
             w)
             {
                 var x = CreateContext(w);
@@ -224,7 +224,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a filled disc with a downward arrow cut through it. It has one drawing and
             /// follows the same push and pop pattern as the other builders.
             /// </summary>
-            public static object BuildCircleDownArrowIcon(global::System.IServiceProvider
+            public static object BuildArrowDownCircleIcon(global::System.IServiceProvider
             w)
             {
                 var x = CreateContext(w);

@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml {
             /// the icon. The tree is image → group → one GeometryDrawing, and the group is the
             /// image's only drawing.
             /// </summary>
-            public static object BuildDownloadIcon(global::System.IServiceProvider param)
+            public static object BuildArrowDownTrayIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var drawingImageNode = new global::Avalonia.Media.DrawingImage();
@@ -66,7 +66,7 @@ namespace CompiledAvaloniaXaml {
                 return drawingImageNode;
             }
             /// <summary>
-            /// Same construction as BuildDownloadIcon; only the path data differs.
+            /// Same construction as BuildArrowDownTrayIcon; only the path data differs.
             /// </summary>
             public static object BuildArrowLeftIcon(global::System.IServiceProvider param)
             {
@@ -103,10 +103,10 @@ namespace CompiledAvaloniaXaml {
                 return drawingImageNode;
             }
             /// <summary>
-            /// Same construction as BuildDownloadIcon; the path here draws a left arrow inside a
+            /// Same construction as BuildArrowDownTrayIcon; the path here draws a left arrow inside a
             /// filled circle.
             /// </summary>
-            public static object BuildCheckCircleIcon(global::System.IServiceProvider param)
+            public static object BuildArrowLeftCircleIcon(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
                 var drawingImageNode = new global::Avalonia.Media.DrawingImage();

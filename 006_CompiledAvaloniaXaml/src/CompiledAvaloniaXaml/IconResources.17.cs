@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             /// fill is a dynamic reference to the "Brush0" resource, so a theme change recolours it
             /// after creation.
             /// </summary>
-            public static object BuildCloseIcon3(global::System.IServiceProvider provider)
+            public static object BuildBackspaceIcon(global::System.IServiceProvider provider)
             {
                 // The context carries the parent stack and the service provider that the dynamic
                 // resource lookup below resolves "Brush0" against; without a provider that can
@@ -75,7 +75,7 @@ namespace CompiledAvaloniaXaml
             /// Same build sequence as the method above with one geometry drawing; despite the name,
             /// the path draws a double left-pointing arrow (rewind).
             /// </summary>
-            public static object BuildLinkIcon(global::System.IServiceProvider provider)
+            public static object BuildBackwardIcon(global::System.IServiceProvider provider)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(provider);
                 var obj0 = new global::Avalonia.Media.DrawingImage();
@@ -125,7 +125,7 @@ namespace CompiledAvaloniaXaml
             /// "Brush0" separately; a drawing added without its own binding would not follow the
             /// theme.
             /// </summary>
-            public static object BuildPictureIcon(global::System.IServiceProvider provider)
+            public static object BuildBanknotesIcon(global::System.IServiceProvider provider)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(provider);
                 var obj0 = new global::Avalonia.Media.DrawingImage();

@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
             /// own image tree rather than a shared instance. The only input is the service
             /// provider. It is wrapped by CreateContext and used to look up the "Brush0" resource.
             /// </summary>
-            public static object BuildStackIcon(global::System.IServiceProvider provideValueTarget)
+            public static object BuildChartBarSquareIcon(global::System.IServiceProvider provideValueTarget)
             {
                 var __xamlIlContext = CreateContext(provideValueTarget);
                 global::Avalonia.Media.DrawingImage __XamlIlTopDown8 = new global::Avalonia.Media.DrawingImage();
@@ -65,10 +65,10 @@ namespace CompiledAvaloniaXaml
             }
             /// <summary>
             /// Builds a two-part pie icon as a fresh DrawingImage. It uses the same push, resolve,
-            /// bind and pop order as BuildStackIcon, but with two GeometryDrawings in one group.
+            /// bind and pop order as BuildChartBarSquareIcon, but with two GeometryDrawings in one group.
             /// Each drawing binds to "Brush0" separately, so both recolour together.
             /// </summary>
-            public static object BuildGridIcon2(global::System.IServiceProvider provideValueTarget)
+            public static object BuildChartPieIcon(global::System.IServiceProvider provideValueTarget)
             {
                 var __xamlIlContext = CreateContext(provideValueTarget);
                 global::Avalonia.Media.DrawingImage __XamlIlTopDown21 = new global::Avalonia.Media.DrawingImage();
@@ -138,7 +138,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a filled speech-bubble icon as a fresh DrawingImage, with one GeometryDrawing
             /// coloured by the "Brush0" resource.
             /// </summary>
-            public static object BuildBubbleIcon(global::System.IServiceProvider provideValueTarget)
+            public static object BuildChatBubbleBottomCenterIcon(global::System.IServiceProvider provideValueTarget)
             {
                 var __xamlIlContext = CreateContext(provideValueTarget);
                 global::Avalonia.Media.DrawingImage __XamlIlTopDown34 = new global::Avalonia.Media.DrawingImage();

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml {
     
     public partial class IconResources {
         private partial class IconBuilders2 {
-            public static object BuildCheckCircleIcon2(IServiceProvider serviceProvider) {
+            public static object BuildCheckCircleIcon(IServiceProvider serviceProvider) {
                 // Every call builds a fresh image, drawing group and geometry. Callers each get
                 // their own object tree and nothing is shared between two uses of the icon. The
                 // context is created per call and is only used inside this method.
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml {
                 return xamlIlObj83;
             }
 
-            public static object BuildChevronDownIcon(IServiceProvider serviceProvider) {
+            public static object BuildChevronDoubleDownIcon(IServiceProvider serviceProvider) {
                 // Same build pattern as the check icon: a per-call context, a new image and group,
                 // and one geometry drawing whose brush tracks "Brush0".
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext7 = CreateContext(serviceProvider);
@@ -117,7 +117,7 @@ namespace CompiledAvaloniaXaml {
                 return xamlIlObj87;
             }
 
-            public static object BuildChevronLeftIcon(IServiceProvider serviceProvider) {
+            public static object BuildChevronDoubleLeftIcon(IServiceProvider serviceProvider) {
                 // Same structure as the other icons; only the path data differs.
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext7 = CreateContext(serviceProvider);
                 DrawingImage xamlIlObj91 = new DrawingImage();
@@ -157,7 +157,7 @@ namespace CompiledAvaloniaXaml {
                 return xamlIlObj91;
             }
 
-            public static object BuildChevronRightIcon(IServiceProvider serviceProvider) {
+            public static object BuildChevronDoubleRightIcon(IServiceProvider serviceProvider) {
                 // Same structure as the other icons; a new object tree on every call.
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext7 = CreateContext(serviceProvider);
                 DrawingImage xamlIlObj95 = new DrawingImage();
@@ -198,7 +198,7 @@ namespace CompiledAvaloniaXaml {
                 return xamlIlObj95;
             }
 
-            public static object BuildChevronUpIcon(IServiceProvider serviceProvider) {
+            public static object BuildChevronDoubleUpIcon(IServiceProvider serviceProvider) {
                 // Same structure as the other icons; a new object tree on every call.
                 XamlIlContext.Context<ResourceDictionary> xamlIlContext7 = CreateContext(serviceProvider);
                 DrawingImage xamlIlObj99 = new DrawingImage();

@@ -28,7 +28,7 @@ namespace CompiledAvaloniaXaml
             /// GeometryDrawing. Each call returns a new object graph, so no two callers share
             /// drawings.
             /// </summary>
-            public static object BuildBrushedGroupIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildHashtagIcon(global::System.IServiceProvider serviceProvider)
             {
                 // The context tracks a parent stack; every PushParent below is matched by a
                 // PopParent before returning, so the stack is left as it was found.
@@ -116,7 +116,7 @@ namespace CompiledAvaloniaXaml
             /// Children draw in list order, so the body is painted over the roof where they
             /// overlap.
             /// </summary>
-            public static object BuildHouseIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildHomeIcon(global::System.IServiceProvider serviceProvider)
             {
                 // Five pushes and five pops in this method; the group stays on the stack while
                 // both drawings are built.

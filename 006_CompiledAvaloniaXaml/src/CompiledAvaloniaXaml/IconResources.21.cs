@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         partial class IconBuilders2
         {
-            public static object BuildImage(global::System.IServiceProvider serviceProvider)
+            public static object BuildLightBulbIcon(global::System.IServiceProvider serviceProvider)
             {
                 // The context carries a parent stack that resource lookups walk. Every PushParent
                 // below is matched by a PopParent in reverse order: image, group, first drawing,

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
             /// DrawingImage or its brush binding. The shape is drawn in a 24-unit box; the triangle
             /// spans x 4.5 to about 20.1 and y 3.8 to 20.2.
             /// </summary>
-            public static object PlayIcon(IServiceProvider serviceProvider)
+            public static object BuildPlayIcon(IServiceProvider serviceProvider)
             {
                 // One context serves the whole build; every PushParent below must be matched by a
                 // PopParent on it.
@@ -59,10 +59,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same build steps as PlayIcon, with a circle of radius 9.75 centred on (12, 12),
+            /// Same build steps as BuildPlayIcon, with a circle of radius 9.75 centred on (12, 12),
             /// running from 2.25 to 21.75 on both axes.
             /// </summary>
-            public static object PlayCircleIcon(IServiceProvider serviceProvider)
+            public static object BuildPlayCircleIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -89,9 +89,9 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same build steps as PlayIcon; draws two bars and a triangle that do not overlap.
+            /// Same build steps as BuildPlayIcon; draws two bars and a triangle that do not overlap.
             /// </summary>
-            public static object SkipForwardIcon(IServiceProvider serviceProvider)
+            public static object BuildPlayPauseIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -118,9 +118,9 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same build steps as PlayIcon; draws a plus sign as one closed outline.
+            /// Same build steps as BuildPlayIcon; draws a plus sign as one closed outline.
             /// </summary>
-            public static object AddIcon(IServiceProvider serviceProvider)
+            public static object BuildPlusIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -147,9 +147,9 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same build steps as PlayIcon, with a disc the same size as in PlayCircleIcon.
+            /// Same build steps as BuildPlayIcon, with a disc the same size as in BuildPlayCircleIcon.
             /// </summary>
-            public static object AddCircleIcon(IServiceProvider serviceProvider)
+            public static object BuildPlusCircleIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -175,9 +175,9 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same build steps as AddIcon, with a shorter plus.
+            /// Same build steps as BuildPlusIcon, with a shorter plus.
             /// </summary>
-            public static object AddSmallIcon(IServiceProvider serviceProvider)
+            public static object BuildPlusSmallIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -192,7 +192,7 @@ namespace CompiledAvaloniaXaml
                 context.ProvideTargetProperty = null;
                 AvaloniaObjectExtensions.Bind(drawing, GeometryDrawing.BrushProperty, brushBinding, null);
                 // The arms run from 5.25 to 18.75, 13.5 units in total, keeping the same 1.5-unit
-                // thickness and centre as AddIcon, so the two differ only in length.
+                // thickness and centre as BuildPlusIcon, so the two differ only in length.
                 drawing.Geometry = Geometry.Parse("F0 M12 5.25Q12.0739 5.25 12.1463 5.26441Q12.2188 5.27882 12.287 5.30709Q12.3553 5.33536 12.4167 5.3764Q12.4781 5.41744 12.5303 5.46967Q12.5826 5.5219 12.6236 5.58332Q12.6646 5.64474 12.6929 5.71299Q12.7212 5.78123 12.7356 5.85368Q12.75 5.92613 12.75 6L12.75 11.25L18 11.25Q18.0739 11.25 18.1463 11.2644Q18.2188 11.2788 18.287 11.3071Q18.3553 11.3354 18.4167 11.3764Q18.4781 11.4174 18.5303 11.4697Q18.5826 11.5219 18.6236 11.5833Q18.6646 11.6447 18.6929 11.713Q18.7212 11.7812 18.7356 11.8537Q18.75 11.9261 18.75 12Q18.75 12.0739 18.7356 12.1463Q18.7212 12.2188 18.6929 12.287Q18.6646 12.3553 18.6236 12.4167Q18.5826 12.4781 18.5303 12.5303Q18.4781 12.5826 18.4167 12.6236Q18.3553 12.6646 18.287 12.6929Q18.2188 12.7212 18.1463 12.7356Q18.0739 12.75 18 12.75L12.75 12.75L12.75 18Q12.75 18.0739 12.7356 18.1463Q12.7212 18.2188 12.6929 18.287Q12.6646 18.3553 12.6236 18.4167Q12.5826 18.4781 12.5303 18.5303Q12.4781 18.5826 12.4167 18.6236Q12.3553 18.6646 12.287 18.6929Q12.2188 18.7212 12.1463 18.7356Q12.0739 18.75 12 18.75Q11.9261 18.75 11.8537 18.7356Q11.7812 18.7212 11.713 18.6929Q11.6447 18.6646 11.5833 18.6236Q11.5219 18.5826 11.4697 18.5303Q11.4174 18.4781 11.3764 18.4167Q11.3354 18.3553 11.3071 18.287Q11.2788 18.2188 11.2644 18.1463Q11.25 18.0739 11.25 18L11.25 12.75L6 12.75Q5.92613 12.75 5.85368 12.7356Q5.78123 12.7212 5.71299 12.6929Q5.64474 12.6646 5.58332 12.6236Q5.5219 12.5826 5.46967 12.5303Q5.41744 12.4781 5.3764 12.4167Q5.33536 12.3553 5.30709 12.287Q5.27882 12.2188 5.26441 12.1463Q5.25 12.0739 5.25 12Q5.25 11.9261 5.26441 11.8537Q5.27882 11.7812 5.30709 11.713Q5.33536 11.6447 5.3764 11.5833Q5.41744 11.5219 5.46967 11.4697Q5.5219 11.4174 5.58332 11.3764Q5.64474 11.3354 5.71299 11.3071Q5.78123 11.2788 5.85368 11.2644Q5.92613 11.25 6 11.25L11.25 11.25L11.25 6Q11.25 5.92613 11.2644 5.85368Q11.2788 5.78123 11.3071 5.71299Q11.3354 5.64474 11.3764 5.58332Q11.4174 5.5219 11.4697 5.46967Q11.5219 5.41744 11.5833 5.3764Q11.6447 5.33536 11.713 5.30709Q11.7812 5.27882 11.8537 5.26441Q11.9261 5.25 12 5.25Z");
                 context.PopParent();
                 group.Children.Add(drawing);

@@ -70,7 +70,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Same construction as BuildArrowDownCircleIcon; only the geometry differs.
             /// </summary>
-            public static object BuildDiagonalCornerIcon(global::System.IServiceProvider w) {
+            public static object BuildArrowDownLeftIcon(global::System.IServiceProvider w) {
     var resources = CreateContext(w);
     global::Avalonia.Media.DrawingImage rootView;
     
@@ -114,7 +114,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Same construction as BuildArrowDownCircleIcon; only the geometry differs.
             /// </summary>
-            public static object BuildUploadTrayIcon(global::System.IServiceProvider w) {
+            public static object BuildArrowDownOnSquareIcon(global::System.IServiceProvider w) {
     var resources = CreateContext(w);
     global::Avalonia.Media.DrawingImage rootView;
     
@@ -158,7 +158,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Same construction as BuildArrowDownCircleIcon; only the geometry differs.
             /// </summary>
-            public static object BuildDownloadTrayIcon(global::System.IServiceProvider w) {
+            public static object BuildArrowDownOnSquareStackIcon(global::System.IServiceProvider w) {
     var resources = CreateContext(w);
     global::Avalonia.Media.DrawingImage rootView;
     
@@ -203,7 +203,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Same construction as BuildArrowDownCircleIcon; only the geometry differs.
             /// </summary>
-            public static object BuildBottomRightCornerIcon(global::System.IServiceProvider w) {
+            public static object BuildArrowDownRightIcon(global::System.IServiceProvider w) {
     var resources = CreateContext(w);
     global::Avalonia.Media.DrawingImage rootView;
     

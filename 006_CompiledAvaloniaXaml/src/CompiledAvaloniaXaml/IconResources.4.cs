@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml {
             /// GeometryDrawing, then Pen. The other builders repeat this shape and differ only in
             /// the path data.
             /// </summary>
-            public static object BuildDownloadIcon(IServiceProvider serviceProvider)
+            public static object BuildArrowDownTrayIcon(IServiceProvider serviceProvider)
             {
                 // All PushParent and PopParent calls go to this one context. Pushes must follow
                 // the nesting order and pops must undo them in reverse, or the parent stack is
@@ -116,7 +116,7 @@ namespace CompiledAvaloniaXaml {
             /// Left arrow inside a circle of radius 9 centred on (12,12). The circle is drawn from
             /// quadratic segments rather than arc commands.
             /// </summary>
-            public static object BuildCircleArrowLeftIcon(IServiceProvider serviceProvider)
+            public static object BuildArrowLeftCircleIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -153,7 +153,7 @@ namespace CompiledAvaloniaXaml {
             /// Upload icon: a rounded tray on the left with an arrow pointing left out through its
             /// open right side, which has gaps from y 9 to 15.
             /// </summary>
-            public static object BuildUploadIcon(IServiceProvider serviceProvider)
+            public static object BuildArrowLeftOnRectangleIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -191,7 +191,7 @@ namespace CompiledAvaloniaXaml {
             /// Down arrow: a shaft from y 3 to the tip at (12,21). Each head stroke spans 3.75
             /// units in both x and y.
             /// </summary>
-            public static object BuildArrowDownIcon2(IServiceProvider serviceProvider)
+            public static object BuildArrowLongDownIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -227,7 +227,7 @@ namespace CompiledAvaloniaXaml {
             /// Same shaft as the long left arrow, but with a shorter head. The strokes run back to
             /// 6.75, a 3.75-unit head compared with 7.5.
             /// </summary>
-            public static object BuildArrowLeftSmallIcon(IServiceProvider serviceProvider)
+            public static object BuildArrowLongLeftIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();
@@ -262,7 +262,7 @@ namespace CompiledAvaloniaXaml {
             /// Mirror image of the small left arrow: the tip is at (21,12) and the head strokes run
             /// back to 17.25.
             /// </summary>
-            public static object BuildArrowRightIcon(IServiceProvider serviceProvider)
+            public static object BuildArrowLongRightIcon(IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new DrawingImage();

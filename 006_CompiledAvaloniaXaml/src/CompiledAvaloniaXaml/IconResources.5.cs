@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             /// pushes and pops must pair up, last in first out, so that each markup extension
             /// resolved in between sees the correct ancestor chain.
             /// </summary>
-            public static object BuildArrowUpIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowLongUpIcon(global::System.IServiceProvider serviceProvider)
             {
                 // A fresh context is made for every call, so each call returns a new image
                 // instance and nothing is shared between uses of the icon.
@@ -73,7 +73,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the diagonal circular-arrows icon. Its setup follows the same push, bind and
             /// pop order as the up-arrow builder.
             /// </summary>
-            public static object BuildArrowDiagonalIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowPathIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -113,7 +113,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the horizontal circle-arrows icon, two rounded-rectangle arcs whose
             /// arrowheads sit at 19.5,12 and 4.5,12.
             /// </summary>
-            public static object BuildCircleArrowsHorizontalIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowPathRoundedSquareIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -152,7 +152,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the right-arrow icon. It is the up-arrow layout rotated to point right, with
             /// its tip at 21,12.
             /// </summary>
-            public static object BuildArrowRightIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowRightIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds the arrow-in-a-circle icon. It is the only path here that is closed.
             /// </summary>
-            public static object BuildCircleArrowRightIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowRightCircleIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();

@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
             /// own pen bound to "Brush0". The structure is DrawingImage &gt; DrawingGroup &gt; one
             /// GeometryDrawing whose Pen carries all the styling.
             /// </summary>
-            public static object BuildPrimaryIcon(global::System.IServiceProvider xamlIlParentPos)
+            public static object BuildBattery100Icon(global::System.IServiceProvider xamlIlParentPos)
             {
                 // ctx is the service provider handed to the resource extension below, and it keeps
                 // the parent stack that PushParent and PopParent maintain. It is built from the
@@ -86,10 +86,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same construction as BuildPrimaryIcon; only the path data differs. Pen settings and
+            /// Same construction as BuildBattery100Icon; only the path data differs. Pen settings and
             /// the "Brush0" key are repeated here and must be kept in step by hand.
             /// </summary>
-            public static object BuildSecondaryIcon(global::System.IServiceProvider xamlIlParentPos)
+            public static object BuildBeakerIcon(global::System.IServiceProvider xamlIlParentPos)
             {
 
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(xamlIlParentPos);
@@ -120,7 +120,7 @@ namespace CompiledAvaloniaXaml
                 // Same resource key as the other icons, so all of them recolour together.
                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension xamlIlNode71 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brush0");
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlServiceProvider72 = ctx;
-                // Set before and cleared after ProvideValue, as in BuildPrimaryIcon.
+                // Set before and cleared after ProvideValue, as in BuildBattery100Icon.
                 ctx.ProvideTargetProperty = global::Avalonia.Media.Pen.BrushProperty;
                 global::Avalonia.Data.IBinding xamlIlNode73 = xamlIlNode71.ProvideValue(xamlIlServiceProvider72);
                 ctx.ProvideTargetProperty = null;
@@ -144,9 +144,9 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same construction as BuildPrimaryIcon with a different path.
+            /// Same construction as BuildBattery100Icon with a different path.
             /// </summary>
-            public static object BuildTertiaryIcon(global::System.IServiceProvider xamlIlParentPos)
+            public static object BuildBellIcon(global::System.IServiceProvider xamlIlParentPos)
             {
 
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(xamlIlParentPos);
@@ -163,7 +163,7 @@ namespace CompiledAvaloniaXaml
                 var xamlIlObj79 = xamlIlObj84;
                 ctx.PushParent(xamlIlObj79);
                 // This path is repeated character for character at the start of
-                // BuildQuaternaryIcon's path. A change to the shared outline has to be made in
+                // BuildBellAlertIcon's path. A change to the shared outline has to be made in
                 // both places.
                 xamlIlObj79.Geometry = global::Avalonia.Media.Geometry.Parse("F1 M14.857 17.082Q17.6616 16.7499 20.311 15.772Q20.0345 15.4657 19.7873 15.1353Q19.54 14.8049 19.3242 14.4531Q19.1084 14.1014 18.9257 13.7313Q18.7431 13.3613 18.5953 12.976Q18.4474 12.5907 18.3356 12.1935Q18.2237 11.7963 18.1489 11.3904Q18.074 10.9846 18.0367 10.5737Q17.9994 10.1627 18 9.75L18 9Q18 8.85271 17.9928 8.70559Q17.9855 8.55848 17.9711 8.4119Q17.9567 8.26532 17.9351 8.11962Q17.9134 7.97392 17.8847 7.82946Q17.856 7.685 17.8202 7.54212Q17.7844 7.39924 17.7416 7.25829Q17.6989 7.11734 17.6493 6.97866Q17.5996 6.83998 17.5433 6.7039Q17.4869 6.56782 17.4239 6.43467Q17.361 6.30152 17.2915 6.17162Q17.2221 6.04172 17.1464 5.91538Q17.0706 5.78905 16.9888 5.66658Q16.907 5.54411 16.8192 5.4258Q16.7315 5.3075 16.6381 5.19364Q16.5446 5.07978 16.4457 4.97065Q16.3468 4.86151 16.2426 4.75736Q16.1385 4.65321 16.0294 4.55429Q15.9202 4.45538 15.8064 4.36194Q15.6925 4.2685 15.5742 4.18075Q15.4559 4.09301 15.3334 4.01118Q15.211 3.92935 15.0846 3.85363Q14.9583 3.7779 14.8284 3.70847Q14.6985 3.63904 14.5653 3.57606Q14.4322 3.51309 14.2961 3.45672Q14.16 3.40036 14.0213 3.35074Q13.8827 3.30111 13.7417 3.25836Q13.6008 3.2156 13.4579 3.17981Q13.315 3.14402 13.1705 3.11529Q13.0261 3.08655 12.8804 3.06494Q12.7347 3.04333 12.5881 3.02889Q12.4415 3.01445 12.2944 3.00723Q12.1473 3 12 3Q11.8527 3 11.7056 3.00723Q11.5585 3.01445 11.4119 3.02889Q11.2653 3.04333 11.1196 3.06494Q10.9739 3.08655 10.8295 3.11529Q10.685 3.14402 10.5421 3.17981Q10.3992 3.2156 10.2583 3.25836Q10.1173 3.30111 9.97866 3.35074Q9.83998 3.40036 9.7039 3.45672Q9.56782 3.51309 9.43467 3.57606Q9.30152 3.63904 9.17162 3.70847Q9.04172 3.77791 8.91538 3.85363Q8.78905 3.92935 8.66658 4.01118Q8.54411 4.09301 8.4258 4.18075Q8.3075 4.2685 8.19364 4.36194Q8.07978 4.45538 7.97065 4.55429Q7.86151 4.65321 7.75736 4.75736Q7.65321 4.86151 7.55429 4.97065Q7.45538 5.07978 7.36194 5.19364Q7.2685 5.3075 7.18075 5.4258Q7.09301 5.54411 7.01118 5.66658Q6.92935 5.78905 6.85363 5.91538Q6.7779 6.04172 6.70847 6.17162Q6.63904 6.30152 6.57606 6.43467Q6.51309 6.56782 6.45672 6.7039Q6.40036 6.83998 6.35073 6.97866Q6.30111 7.11734 6.25836 7.25829Q6.2156 7.39924 6.17981 7.54212Q6.14402 7.685 6.11529 7.82946Q6.08655 7.97392 6.06494 8.11962Q6.04333 8.26532 6.02889 8.4119Q6.01445 8.55848 6.00723 8.70559Q6 8.85271 6 9L6 9.75Q6.00056 10.1627 5.96321 10.5737Q5.92586 10.9847 5.85092 11.3905Q5.77597 11.7964 5.66407 12.1936Q5.55217 12.5908 5.40425 12.9761Q5.25633 13.3614 5.07366 13.7314Q4.89098 14.1015 4.67508 14.4532Q4.45918 14.8049 4.21189 15.1353Q3.96459 15.4657 3.688 15.772C5.421 16.412 7.248 16.857 9.143 17.082M14.857 17.082Q12 17.4209 9.143 17.082M14.857 17.082Q14.8839 17.166 14.9058 17.2514Q14.9277 17.3368 14.9446 17.4234Q14.9615 17.5099 14.9732 17.5973Q14.985 17.6847 14.9916 17.7727Q14.9982 17.8606 14.9996 17.9488Q15.001 18.037 14.9973 18.1251Q14.9935 18.2132 14.9846 18.3009Q14.9757 18.3887 14.9616 18.4757Q14.9475 18.5628 14.9284 18.6489Q14.9092 18.7349 14.885 18.8197Q14.8608 18.9046 14.8317 18.9878Q14.8026 19.071 14.7686 19.1524Q14.7347 19.2338 14.696 19.3131Q14.6573 19.3923 14.6141 19.4692Q14.5708 19.546 14.5231 19.6202Q14.4754 19.6943 14.4234 19.7656Q14.3714 19.8368 14.3153 19.9049Q14.2592 19.9729 14.1993 20.0376Q14.1393 20.1022 14.0756 20.1632Q14.0119 20.2243 13.9448 20.2814Q13.8776 20.3386 13.8072 20.3917Q13.7369 20.4449 13.6635 20.4937Q13.5901 20.5426 13.5139 20.5872Q13.4378 20.6317 13.3592 20.6716Q13.2806 20.7116 13.1997 20.7468Q13.1189 20.7821 13.0362 20.8126Q12.9534 20.843 12.869 20.8686Q12.7846 20.8941 12.6988 20.9146Q12.6131 20.9352 12.5262 20.9507Q12.4394 20.9661 12.3518 20.9765Q12.2643 20.9868 12.1762 20.992Q12.0882 20.9972 12 20.9972Q11.9118 20.9972 11.8238 20.992Q11.7357 20.9868 11.6482 20.9765Q11.5606 20.9661 11.4738 20.9507Q11.3869 20.9352 11.3012 20.9146Q11.2154 20.8941 11.131 20.8686Q11.0466 20.843 10.9638 20.8126Q10.8811 20.7821 10.8003 20.7468Q10.7194 20.7116 10.6408 20.6716Q10.5622 20.6317 10.4861 20.5872Q10.4099 20.5426 10.3365 20.4937Q10.2631 20.4449 10.1928 20.3917Q10.1224 20.3386 10.0552 20.2814Q9.98807 20.2243 9.92439 20.1632Q9.86072 20.1022 9.80074 20.0376Q9.74076 19.9729 9.68468 19.9049Q9.6286 19.8368 9.57662 19.7656Q9.52464 19.6943 9.47693 19.6202Q9.42922 19.546 9.38595 19.4692Q9.34268 19.3923 9.304 19.3131Q9.26531 19.2338 9.23135 19.1524Q9.19739 19.071 9.16827 18.9878Q9.13915 18.9046 9.11497 18.8197Q9.09079 18.7349 9.07164 18.6489Q9.05248 18.5628 9.03841 18.4757Q9.02435 18.3887 9.01542 18.3009Q9.00649 18.2132 9.00273 18.1251Q8.99897 18.037 9.00039 17.9488Q9.00181 17.8606 9.00841 17.7727Q9.01501 17.6847 9.02676 17.5973Q9.03852 17.5099 9.05538 17.4234Q9.07225 17.3368 9.09417 17.2514Q9.1161 17.166 9.143 17.082");
                 var xamlIlObj85 = xamlIlObj79;
@@ -199,10 +199,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same construction as BuildTertiaryIcon. Its path adds two extra open strokes to that
+            /// Same construction as BuildBellIcon. Its path adds two extra open strokes to that
             /// icon's outline.
             /// </summary>
-            public static object BuildQuaternaryIcon(global::System.IServiceProvider xamlIlParentPos)
+            public static object BuildBellAlertIcon(global::System.IServiceProvider xamlIlParentPos)
             {
 
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> ctx = CreateContext(xamlIlParentPos);
@@ -218,7 +218,7 @@ namespace CompiledAvaloniaXaml
                 var xamlIlObj103 = new global::Avalonia.Media.GeometryDrawing();
                 var xamlIlObj98 = xamlIlObj103;
                 ctx.PushParent(xamlIlObj98);
-                // Identical to BuildTertiaryIcon's path up to the last segment ending at 9.143
+                // Identical to BuildBellIcon's path up to the last segment ending at 9.143
                 // 17.082. Two open subpaths follow: one starting at (3.124, 7.5) and ending at
                 // (5.292, 3), and one mirrored across x = 12, from (18.708, 3) to (20.876, 7.5).
                 // Their mirror pairs are 3.124 with 20.876 and 5.292 with 18.708, each summing to

@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a DrawingImage from a DrawingGroup of three stroked panel outlines. The
             /// result is returned as object, so callers must cast it to DrawingImage or IImage.
             /// </summary>
-            public static object BuildPanelIcon(global::System.IServiceProvider w)
+            public static object BuildBoldIcon(global::System.IServiceProvider w)
             {
                 var obj = CreateContext(w);
                 var parent = new global::Avalonia.Media.DrawingImage();
@@ -129,7 +129,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the crossed-out bolt. The bolt is broken into open segments that stop short
             /// of the diagonal, and the diagonal itself runs from (3, 3) to (21, 21).
             /// </summary>
-            public static object BuildToolsIcon(global::System.IServiceProvider w)
+            public static object BuildBoltSlashIcon(global::System.IServiceProvider w)
             {
                 var obj = CreateContext(w);
                 var parent = new global::Avalonia.Media.DrawingImage();
@@ -160,7 +160,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a single closed bookmark outline with a notch at (12, 17.25) between the two
             /// lower corners at y 21.
             /// </summary>
-            public static object BuildBookmarkIcon2(global::System.IServiceProvider w)
+            public static object BuildBookmarkIcon(global::System.IServiceProvider w)
             {
                 var obj = CreateContext(w);
                 var parent = new global::Avalonia.Media.DrawingImage();
@@ -191,7 +191,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the crossed-out bookmark. The outline is left open where the diagonal from
             /// (3, 3) to (21, 21) cuts through it.
             /// </summary>
-            public static object BuildBookmarkOffIcon(global::System.IServiceProvider w)
+            public static object BuildBookmarkSlashIcon(global::System.IServiceProvider w)
             {
                 var obj = CreateContext(w);
                 var parent = new global::Avalonia.Media.DrawingImage();

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the check-in-circle icon as a fresh DrawingImage on every call, so no pen,
             /// geometry or image is shared between the places that use it.
             /// </summary>
-            public static object BuildCheckCircleIcon(IServiceProvider serviceProvider)
+            public static object BuildCheckBadgeIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 // The brush comes from the dynamic resource key "Brush0", resolved through the
@@ -56,7 +56,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a second circle icon that uses the same check-mark subpath as the
             /// check-in-circle icon.
             /// </summary>
-            public static object BuildCircleIcon2(IServiceProvider serviceProvider)
+            public static object BuildCheckCircleIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 pen.Bind(Pen.BrushProperty, new DynamicResourceExtension("Brush0").ProvideValue(serviceProvider));
@@ -80,7 +80,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds the double chevron pointing down.
             /// </summary>
-            public static object BuildChevronsDownIcon(IServiceProvider serviceProvider)
+            public static object BuildChevronDoubleDownIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 pen.Bind(Pen.BrushProperty, new DynamicResourceExtension("Brush0").ProvideValue(serviceProvider));
@@ -103,7 +103,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds the double chevron pointing left.
             /// </summary>
-            public static object BuildChevronsLeftIcon(IServiceProvider serviceProvider)
+            public static object BuildChevronDoubleLeftIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 pen.Bind(Pen.BrushProperty, new DynamicResourceExtension("Brush0").ProvideValue(serviceProvider));
@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds the double chevron pointing right, the horizontal mirror of the left icon.
             /// </summary>
-            public static object BuildChevronsRightIcon(IServiceProvider serviceProvider)
+            public static object BuildChevronDoubleRightIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 pen.Bind(Pen.BrushProperty, new DynamicResourceExtension("Brush0").ProvideValue(serviceProvider));
@@ -149,7 +149,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds the double chevron pointing up, the vertical mirror of the down icon.
             /// </summary>
-            public static object BuildChevronsUpIcon(IServiceProvider serviceProvider)
+            public static object BuildChevronDoubleUpIcon(IServiceProvider serviceProvider)
             {
                 var pen = new Pen();
                 pen.Bind(Pen.BrushProperty, new DynamicResourceExtension("Brush0").ProvideValue(serviceProvider));

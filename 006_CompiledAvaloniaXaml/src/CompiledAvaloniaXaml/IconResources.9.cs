@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml {
             /// drawing, then its pen. Nothing is cached here, so each caller gets its own object
             /// tree and its own brush binding.
             /// </summary>
-            public static object BuildDocumentCheckImage(global::System.IServiceProvider serviceProvider) {
+            public static object BuildClipboardDocumentCheckIcon(global::System.IServiceProvider serviceProvider) {
                 // The resource extension below reads its parent stack and target property from
                 // this context. Every PushParent in this method is matched by a PopParent before
                 // return, four of each.
@@ -103,9 +103,9 @@ namespace CompiledAvaloniaXaml {
             }
             
             /// <summary>
-            /// Same construction as BuildDocumentCheckImage. Only the path string differs.
+            /// Same construction as BuildClipboardDocumentCheckIcon. Only the path string differs.
             /// </summary>
-            public static object BuildListImage(global::System.IServiceProvider serviceProvider) {
+            public static object BuildClipboardDocumentListIcon(global::System.IServiceProvider serviceProvider) {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
@@ -176,9 +176,9 @@ namespace CompiledAvaloniaXaml {
             }
             
             /// <summary>
-            /// Same construction as BuildDocumentCheckImage. Only the path string differs.
+            /// Same construction as BuildClipboardDocumentCheckIcon. Only the path string differs.
             /// </summary>
-            public static object BuildClockImage(global::System.IServiceProvider serviceProvider) {
+            public static object BuildClockIcon(global::System.IServiceProvider serviceProvider) {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
@@ -274,9 +274,9 @@ namespace CompiledAvaloniaXaml {
             }
             
             /// <summary>
-            /// Same construction as BuildDocumentCheckImage. Only the path string differs.
+            /// Same construction as BuildClipboardDocumentCheckIcon. Only the path string differs.
             /// </summary>
-            public static object BuildCurveImage(global::System.IServiceProvider serviceProvider) {
+            public static object BuildCloudIcon(global::System.IServiceProvider serviceProvider) {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = global::CompiledAvaloniaXaml.IconResources.CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;

@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml {
             /// DrawingImage. The result is a DrawingImage whose single DrawingGroup holds two
             /// GeometryDrawings, both filled from the "Brush0" resource.
             /// </summary>
-            public static global::System.Object BuildDocumentIcon2(global::System.IServiceProvider param_141) {
+            public static global::System.Object BuildDocumentCheckIcon(global::System.IServiceProvider param_141) {
                // Every later markup extension in this method resolves against this context, so it
                // must be created before any object is pushed.
                XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(param_141);
@@ -93,7 +93,7 @@ namespace CompiledAvaloniaXaml {
             /// Each call again returns a new DrawingImage made of one group and two drawings, both
             /// bound to "Brush0".
             /// </summary>
-            public static global::System.Object BuildPageIcon2(global::System.IServiceProvider param_142) {
+            public static global::System.Object BuildDocumentDuplicateIcon(global::System.IServiceProvider param_142) {
                XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(param_142);
                 global::Avalonia.Media.DrawingImage _page_image_2 = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage parent_page_image_3 = _page_image_2;

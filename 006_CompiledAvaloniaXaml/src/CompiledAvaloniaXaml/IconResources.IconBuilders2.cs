@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml {
             /// DrawingGroup with one GeometryDrawing. Nothing is cached or shared between calls, so
             /// each caller gets its own objects and its own brush binding.
             /// </summary>
-            public static object BuildExternalLinkIcon(global::System.IServiceProvider param) {
+            public static object BuildArrowTopRightOnSquareIcon(global::System.IServiceProvider param) {
                 // The context carries the parent stack and the target property that the dynamic
                 // resource lookup below reads. It is built from the caller's service provider.
                 var __avaloniaXamlIlContext = CreateContext(param);
@@ -68,10 +68,10 @@ namespace CompiledAvaloniaXaml {
             }
 
             /// <summary>
-            /// Same build steps, stack order and "Brush0" binding as BuildExternalLinkIcon; only
+            /// Same build steps, stack order and "Brush0" binding as BuildArrowTopRightOnSquareIcon; only
             /// the geometry differs.
             /// </summary>
-            public static object BuildCheckIcon(global::System.IServiceProvider param) {
+            public static object BuildArrowTrendingDownIcon(global::System.IServiceProvider param) {
                 var __avaloniaXamlIlContext = CreateContext(param);
                 var __avaloniaXamlIlDrawingImageInstance =  new global::Avalonia.Media.DrawingImage();
                 var __avaloniaXamlIlPopulateTarget = __avaloniaXamlIlDrawingImageInstance;
@@ -110,10 +110,10 @@ namespace CompiledAvaloniaXaml {
             }
 
             /// <summary>
-            /// Same build steps, stack order and "Brush0" binding as BuildExternalLinkIcon; only
+            /// Same build steps, stack order and "Brush0" binding as BuildArrowTopRightOnSquareIcon; only
             /// the geometry differs.
             /// </summary>
-            public static object BuildTrendUpIcon(global::System.IServiceProvider param) {
+            public static object BuildArrowTrendingUpIcon(global::System.IServiceProvider param) {
                 var __avaloniaXamlIlContext = CreateContext(param);
                 var __avaloniaXamlIlDrawingImageInstance =  new global::Avalonia.Media.DrawingImage();
                 var __avaloniaXamlIlPopulateTarget = __avaloniaXamlIlDrawingImageInstance;
@@ -153,10 +153,10 @@ namespace CompiledAvaloniaXaml {
             }
 
             /// <summary>
-            /// Same build steps, stack order and "Brush0" binding as BuildExternalLinkIcon; only
+            /// Same build steps, stack order and "Brush0" binding as BuildArrowTopRightOnSquareIcon; only
             /// the geometry differs.
             /// </summary>
-            public static object BuildUploadIcon(global::System.IServiceProvider param) {
+            public static object BuildArrowUpIcon(global::System.IServiceProvider param) {
                 var __avaloniaXamlIlContext = CreateContext(param);
                 var __avaloniaXamlIlDrawingImageInstance =  new global::Avalonia.Media.DrawingImage();
                 var __avaloniaXamlIlPopulateTarget = __avaloniaXamlIlDrawingImageInstance;

@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class IconBuilders
         {
-            public static object BuildStrokedIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildCursorArrowRaysIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -36,7 +36,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildStrokedIconWithCurves(global::System.IServiceProvider serviceProvider)
+            public static object BuildCursorArrowRippleIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -68,7 +68,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildStrokedPhoneIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildDevicePhoneMobileIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -100,7 +100,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildStrokedRoundedFrameIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildDeviceTabletIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
@@ -132,7 +132,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildStrokedDocumentIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildDocumentIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();

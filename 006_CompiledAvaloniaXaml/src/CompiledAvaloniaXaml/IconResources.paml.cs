@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             /// GeometryDrawing, stroked by a pen bound to the "Brush0" resource. Every call returns
             /// new objects, so no two uses of the icon share an instance.
             /// </summary>
-            public static object BuildSpeechBubbleIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildChatBubbleLeftIcon(global::System.IServiceProvider serviceProvider)
             {
                 // Every PushParent below is matched by a PopParent in reverse order, so the
                 // context is left with the same parents it started with.
@@ -61,7 +61,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Same structure as the speech bubble, with three dots inside the outline.
             /// </summary>
-            public static object BuildMoreDotsBubbleIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildChatBubbleLeftEllipsisIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -96,7 +96,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Same structure, drawing two overlapping bubbles as one open path.
             /// </summary>
-            public static object BuildCommentIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildChatBubbleLeftRightIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -130,7 +130,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Same structure, drawing a round bubble with a tail.
             /// </summary>
-            public static object BuildCircleChatIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildChatBubbleOvalLeftIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -163,7 +163,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Same structure, drawing three dots inside the round bubble.
             /// </summary>
-            public static object BuildCircleDotsIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildChatBubbleOvalLeftEllipsisIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -198,7 +198,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Same structure, drawing a checkmark.
             /// </summary>
-            public static object BuildCheckmarkIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildCheckIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();

@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
             /// brush binding. All four builders here set up the pen the same way, so a change to
             /// the stroke style has to be made in each one.
             /// </summary>
-            public static object CreateCloseIcon(global::System.IServiceProvider p)
+            public static object BuildNoSymbolIcon(global::System.IServiceProvider p)
             {
                 // Everything below resolves through this context, which is built from p, including
                 // the Brush0 lookup.
@@ -96,7 +96,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a new pencil icon on every call. The pen set-up matches the close icon
             /// exactly.
             /// </summary>
-            public static object CreatePencilIcon(global::System.IServiceProvider p)
+            public static object BuildPaintBrushIcon(global::System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 global::Avalonia.Media.DrawingImage i = new global::Avalonia.Media.DrawingImage();
@@ -154,7 +154,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a new send-arrow icon on every call. The pen set-up matches the close icon
             /// exactly.
             /// </summary>
-            public static object CreateArrowRightIcon(global::System.IServiceProvider p)
+            public static object BuildPaperAirplaneIcon(global::System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 global::Avalonia.Media.DrawingImage i = new global::Avalonia.Media.DrawingImage();
@@ -211,7 +211,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a new attachment icon on every call. The pen set-up matches the close icon
             /// exactly.
             /// </summary>
-            public static object CreateAttachIcon(global::System.IServiceProvider p)
+            public static object BuildPaperClipIcon(global::System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 global::Avalonia.Media.DrawingImage i = new global::Avalonia.Media.DrawingImage();

@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
             /// returns a new DrawingImage, so callers never share one instance; only the brush,
             /// looked up by resource key, is shared.
             /// </summary>
-            public static object BuildPageIcon3(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowLeftOnRectangleIcon(global::System.IServiceProvider serviceProvider)
             {
                 // All four builders use the same pattern: open one context, then push and pop each
                 // object being built so a lookup made inside sees its parent chain. Each
@@ -68,9 +68,9 @@ namespace CompiledAvaloniaXaml
             }
             /// <summary>
             /// Builds a downward arrow. The structure and push/pop order are the same as in
-            /// BuildPageIcon3; only the geometry differs.
+            /// BuildArrowLeftOnRectangleIcon; only the geometry differs.
             /// </summary>
-            public static object BuildDownloadIcon3(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowLongDownIcon(global::System.IServiceProvider serviceProvider)
             {
                 var resources = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -91,7 +91,7 @@ namespace CompiledAvaloniaXaml
                             // The same key, "Brush0", is used by all four icons, so they always
                             // share a colour.
                             var brushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("Brush0");
-                            // Set before ProvideValue and cleared after, as in BuildPageIcon3.
+                            // Set before ProvideValue and cleared after, as in BuildArrowLeftOnRectangleIcon.
                             resources.ProvideTargetProperty = global::Avalonia.Media.GeometryDrawing.BrushProperty;
                             global::Avalonia.Data.IBinding brushBinding = brushResource.ProvideValue(resources);
                             resources.ProvideTargetProperty = null;
@@ -110,7 +110,7 @@ namespace CompiledAvaloniaXaml
             /// <summary>
             /// Builds a left-pointing arrow. The structure is the same as the other builders.
             /// </summary>
-            public static object BuildBackIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowLongLeftIcon(global::System.IServiceProvider serviceProvider)
             {
                 var resources = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -147,10 +147,10 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
             /// <summary>
-            /// Builds a right-pointing arrow, the mirror image of BuildBackIcon. If one of the two
+            /// Builds a right-pointing arrow, the mirror image of BuildArrowLongLeftIcon. If one of the two
             /// paths is edited, the other needs the matching edit to stay symmetric.
             /// </summary>
-            public static object BuildForwardIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildArrowLongRightIcon(global::System.IServiceProvider serviceProvider)
             {
                 var resources = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();

@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml
             /// geometry drawing with one pen. Nothing is cached here, so each call returns a
             /// separate instance.
             /// </summary>
-            public static object BuildOpenExternalIcon(System.IServiceProvider p)
+            public static object BuildPhoneArrowDownLeftIcon(System.IServiceProvider p)
             {
                 // The context built from p carries the parent stack and the target property that
                 // the brush extension reads.
@@ -96,10 +96,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// This uses the same construction and pen settings as BuildOpenExternalIcon; only the
+            /// This uses the same construction and pen settings as BuildPhoneArrowDownLeftIcon; only the
             /// path data differs.
             /// </summary>
-            public static object BuildFullscreenIcon(System.IServiceProvider p)
+            public static object BuildPhoneArrowUpRightIcon(System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();
@@ -135,10 +135,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// This uses the same construction and pen settings as BuildOpenExternalIcon; only the
+            /// This uses the same construction and pen settings as BuildPhoneArrowDownLeftIcon; only the
             /// path data differs.
             /// </summary>
-            public static object BuildResizeCornerIcon(System.IServiceProvider p)
+            public static object BuildPhoneXMarkIcon(System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();
@@ -177,7 +177,7 @@ namespace CompiledAvaloniaXaml
             /// This uses the same construction and pen settings as the phone builders above, with a
             /// different path.
             /// </summary>
-            public static object BuildImagePlaceholderIcon(System.IServiceProvider p)
+            public static object BuildPhotoIcon(System.IServiceProvider p)
             {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(p);
                 Avalonia.Media.DrawingImage __root = new Avalonia.Media.DrawingImage();

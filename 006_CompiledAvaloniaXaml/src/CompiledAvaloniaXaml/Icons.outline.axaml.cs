@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
             /// shape, both painted with the "Brush0" resource. Returns a fresh DrawingImage on
             /// every call, so callers never share the drawing tree.
             /// </summary>
-            public static object BuildPanelIcon2(global::System.IServiceProvider w)
+            public static object BuildMicrophoneIcon(global::System.IServiceProvider w)
             {
                 // The context tracks the parent stack and target property that markup extensions
                 // read while they resolve values. It must exist before any PushParent or
@@ -78,7 +78,7 @@ namespace CompiledAvaloniaXaml
             /// 16.5 on the 24-unit grid. It is wider than the plain minus, which spans 5.25 to
             /// 18.75.
             /// </summary>
-            public static object BuildWideMinusIcon(global::System.IServiceProvider w)
+            public static object BuildMinusIcon(global::System.IServiceProvider w)
             {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
@@ -110,7 +110,7 @@ namespace CompiledAvaloniaXaml
             /// Builds a filled disc with a minus cut out of it, using a single drawing and a single
             /// brush.
             /// </summary>
-            public static object BuildCircleMinusIcon(global::System.IServiceProvider w)
+            public static object BuildMinusCircleIcon(global::System.IServiceProvider w)
             {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();
@@ -144,7 +144,7 @@ namespace CompiledAvaloniaXaml
             /// and centred on y 12. Apart from the path data, it has the same construction as the
             /// wide minus.
             /// </summary>
-            public static object BuildMinusIcon(global::System.IServiceProvider w)
+            public static object BuildMinusSmallIcon(global::System.IServiceProvider w)
             {
                 global::CompiledAvaloniaXaml.IconResources.XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> xamlIlContext = CreateContext(w);
                 global::Avalonia.Media.DrawingImage drawingImage = new global::Avalonia.Media.DrawingImage();

@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class IconBuilders
         {
-            public static object BuildDualPathIcon(IServiceProvider serviceProvider)
+            public static object BuildMapPinIcon(IServiceProvider serviceProvider)
             {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 DrawingImage image = new DrawingImage();
@@ -63,7 +63,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildOutlineShapeIcon(IServiceProvider serviceProvider)
+            public static object BuildMegaphoneIcon(IServiceProvider serviceProvider)
             {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 DrawingImage image = new DrawingImage();
@@ -96,7 +96,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildPinMarkerIcon(IServiceProvider serviceProvider)
+            public static object BuildMicrophoneIcon(IServiceProvider serviceProvider)
             {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 DrawingImage image = new DrawingImage();
@@ -129,7 +129,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildHorizontalLineIcon(IServiceProvider serviceProvider)
+            public static object BuildMinusIcon(IServiceProvider serviceProvider)
             {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 DrawingImage image = new DrawingImage();

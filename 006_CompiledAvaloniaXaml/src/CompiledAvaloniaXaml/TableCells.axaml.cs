@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
             /// GeometryDrawing inside a DrawingGroup. Each call returns a new object tree, and only
             /// the brush is shared through the resource lookup.
             /// </summary>
-            public static object BuildAddCircleIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildPlusCircleIcon(global::System.IServiceProvider serviceProvider)
             {
                 // The context carries the parent stack and target property that the
                 // DynamicResource extension reads below. It must be created from the same service
@@ -85,7 +85,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the plain plus icon with the same pen setup as the circled version, but
             /// without the circle.
             /// </summary>
-            public static object BuildAddIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildPlusSmallIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image =
@@ -171,7 +171,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the presentation board icon: a board with rounded lower corners, a stand, and
             /// three vertical bars.
             /// </summary>
-            public static object BuildPresentationIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildPresentationChartBarIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image =
@@ -217,7 +217,7 @@ namespace CompiledAvaloniaXaml
             /// Builds the chart-on-a-board icon. The board and stand are identical to the
             /// presentation icon, and only the content inside differs.
             /// </summary>
-            public static object BuildChartIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildPresentationChartLineIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image =

@@ -27,7 +27,7 @@ namespace CompiledAvaloniaXaml
             /// share one pen or geometry; the same DrawingImage, DrawingGroup, GeometryDrawing and
             /// Pen nesting is repeated by every builder below.
             /// </summary>
-            public static object BuildDocumentIcon2(global::System.IServiceProvider serviceProvider)
+            public static object BuildHandThumbDownIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -82,7 +82,7 @@ namespace CompiledAvaloniaXaml
                 context.PopParent();
                 return image;
             }
-            public static object BuildLocationIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildHandThumbUpIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -117,7 +117,7 @@ namespace CompiledAvaloniaXaml
                 context.PopParent();
                 return image;
             }
-            public static object BuildHashIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildHashtagIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();
@@ -219,7 +219,7 @@ namespace CompiledAvaloniaXaml
                 context.PopParent();
                 return image;
             }
-            public static object BuildBuildingIcon(global::System.IServiceProvider serviceProvider)
+            public static object BuildHomeModernIcon(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var image = new global::Avalonia.Media.DrawingImage();

@@ -66,7 +66,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the tray-with-arrow icon. It uses one DrawingGroup with two GeometryDrawings,
             /// tray first and arrow second. Both bind to the same brush key.
             /// </summary>
-            public static object BuildDownloadIcon4(global::System.IServiceProvider serviceProvider) {
+            public static object BuildInboxArrowDownIcon(global::System.IServiceProvider serviceProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;
@@ -139,7 +139,7 @@ namespace CompiledAvaloniaXaml {
             /// Builds the archive box icon from two GeometryDrawings in one group: the lid and
             /// upper body first, then the lower band.
             /// </summary>
-            public static object BuildArchiveIcon(global::System.IServiceProvider serviceProvider) {
+            public static object BuildInboxStackIcon(global::System.IServiceProvider serviceProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
                 global::Avalonia.Media.DrawingImage image = new global::Avalonia.Media.DrawingImage();
                 global::Avalonia.Media.DrawingImage imageParent = image;

@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
     {
         private partial class IconBuilders
         {
-            public static object BuildAlignRightIcon(IServiceProvider serviceProvider)
+            public static object BuildBars3BottomRightIcon(IServiceProvider serviceProvider)
             {
                 // Every call builds a new image, group, drawing and pen, so images from separate
                 // calls share no objects.
@@ -44,7 +44,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildAlignLeftIcon(IServiceProvider serviceProvider)
+            public static object BuildBars3CenterLeftIcon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();
@@ -64,7 +64,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildJustifyIcon(IServiceProvider serviceProvider)
+            public static object BuildBars4Icon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();
@@ -84,7 +84,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildSortDescendingIcon(IServiceProvider serviceProvider)
+            public static object BuildBarsArrowDownIcon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();
@@ -106,7 +106,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildSortAscendingIcon(IServiceProvider serviceProvider)
+            public static object BuildBarsArrowUpIcon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();
@@ -128,7 +128,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildBatteryIcon(IServiceProvider serviceProvider)
+            public static object BuildBattery0Icon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();
@@ -151,7 +151,7 @@ namespace CompiledAvaloniaXaml
                 return image;
             }
 
-            public static object BuildBatteryFilledIcon(IServiceProvider serviceProvider)
+            public static object BuildBattery50Icon(IServiceProvider serviceProvider)
             {
                 var image = new DrawingImage();
                 var group = new DrawingGroup();

@@ -14,7 +14,7 @@ namespace CompiledAvaloniaXaml
             /// in the path data. Each call returns a new image, so callers never share one drawing
             /// tree between two builds.
             /// </summary>
-            public static object BuildPlusArrowIcon(IServiceProvider w)
+            public static object BuildBackspaceIcon(IServiceProvider w)
             {
                 // The context keeps a stack of parents, and every PushParent below is matched by
                 // exactly one PopParent in reverse order; adding or removing a nested object
@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the other builders; only the path data differs. This path is
             /// two closed shapes drawn with the nonzero rule, and each is stroked separately.
             /// </summary>
-            public static object BuildDualPanelIcon(IServiceProvider w)
+            public static object BuildBackwardIcon(IServiceProvider w)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> trg = CreateContext(w);
                 Avalonia.Media.DrawingImage trg_2 = new Avalonia.Media.DrawingImage();
@@ -149,7 +149,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the other builders; this path mixes open strokes with closed
             /// shapes, a ring between 9 and 15 on both axes and two very small squares.
             /// </summary>
-            public static object BuildPersonCardIcon(IServiceProvider w)
+            public static object BuildBanknotesIcon(IServiceProvider w)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> trg = CreateContext(w);
                 Avalonia.Media.DrawingImage trg_2 = new Avalonia.Media.DrawingImage();
@@ -200,7 +200,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the other builders; two open horizontal lines at y 9 and y
             /// 15.75, each running from 3.75 to 20.25.
             /// </summary>
-            public static object BuildDoubleRuleIcon(IServiceProvider w)
+            public static object BuildBars2Icon(IServiceProvider w)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> trg = CreateContext(w);
                 Avalonia.Media.DrawingImage trg_2 = new Avalonia.Media.DrawingImage();
@@ -250,7 +250,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the other builders; three equal lines at y 6.75, 12 and 17.25,
             /// spaced 5.25 units apart.
             /// </summary>
-            public static object BuildThreeLineMenuIcon(IServiceProvider w)
+            public static object BuildBars3Icon(IServiceProvider w)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> trg = CreateContext(w);
                 Avalonia.Media.DrawingImage trg_2 = new Avalonia.Media.DrawingImage();
@@ -300,7 +300,7 @@ namespace CompiledAvaloniaXaml
             /// Same construction as the three-line builder, except the bottom line stops at x 12,
             /// half of the 3.75 to 20.25 span measured from the left edge.
             /// </summary>
-            public static object BuildShortenedLinesIcon(IServiceProvider w)
+            public static object BuildBars3BottomLeftIcon(IServiceProvider w)
             {
                 XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> trg = CreateContext(w);
                 Avalonia.Media.DrawingImage trg_2 = new Avalonia.Media.DrawingImage();

@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml
                                 /// GeometryDrawing is filled by the theme resource "Brush0". Each
                                 /// call returns a new image, so callers do not share one instance.
                                 /// </summary>
-                                public static object BuildStarImage(global::System.IServiceProvider xamlIlServices)
+                                public static object BuildStarIcon(global::System.IServiceProvider xamlIlServices)
                 {
                     var parent = CreateContext(xamlIlServices);
                     var res = new DrawingImage();
@@ -52,7 +52,7 @@ namespace CompiledAvaloniaXaml
                                 /// Builds the rounded square icon with the same structure and brush
                                 /// as the star.
                                 /// </summary>
-                                public static object BuildRoundedSquareImage(global::System.IServiceProvider xamlIlServices)
+                                public static object BuildStopIcon(global::System.IServiceProvider xamlIlServices)
                 {
                     var parent = CreateContext(xamlIlServices);
                     var res = new DrawingImage();
@@ -83,7 +83,7 @@ namespace CompiledAvaloniaXaml
                                 /// Builds the circle icon with a square cut out of it, using the
                                 /// same structure and brush as the star.
                                 /// </summary>
-                                public static object BuildCircleImage(global::System.IServiceProvider xamlIlServices)
+                                public static object BuildStopCircleIcon(global::System.IServiceProvider xamlIlServices)
                 {
                     var parent = CreateContext(xamlIlServices);
                     var res = new DrawingImage();
