@@ -30,14 +30,14 @@ public static class AgentEventTypes
     public const string AppStatus = "app_status";
 }
 
-/// <summary>Sonda de conectividad: compara red local vs API alcanzable (HU15).</summary>
+/// <summary>Sonda de conectividad: compara red local vs API alcanzable.</summary>
 public interface IConnectivityProbe
 {
     Task<ConnectivityStatus> CheckAsync(CancellationToken cancellationToken = default);
 }
 
 /// <summary>
-/// Motor de sincronización del agente (HU15): localStorage+resync. Los eventos de
+/// Motor de sincronización del agente: localStorage+resync. Los eventos de
 /// equipo se persisten en la outbox y se envían por batch cuando hay red, con backoff.
 /// </summary>
 public sealed class SyncEngine
@@ -112,7 +112,7 @@ public sealed class SyncEngine
         return status;
     }
 
-    /// <summary>Encola un evento de equipo en local (HU15 principio "localStorage primero").</summary>
+    /// <summary>Encola un evento de equipo en local (principio "localStorage primero").</summary>
     public Task EnqueueAsync(OutboxItem item, CancellationToken cancellationToken = default)
         => _outbox.EnqueueAsync(item, cancellationToken);
 
@@ -129,7 +129,7 @@ public sealed class SyncEngine
         if (_now() < _nextAttemptUtc) return 0;
 
         // Si la última sonda indicó que la API no era alcanzable se vuelve a comprobar;
-        // sin red los eventos quedan en la outbox (HU15 resync).
+        // sin red los eventos quedan en la outbox (resync).
         if (_lastStatus is not null && !_lastStatus.ApiReachable)
         {
             // The result overwrites the cached status, so a recovered API lets the flush continue
@@ -213,7 +213,7 @@ public sealed class SyncEngine
         var exp = Math.Min(_consecutiveFailures - 1, 20);
         var baseMs = _options.BaseBackoff.TotalMilliseconds * Math.Pow(2, Math.Max(0, exp));
         var capped = Math.Min(baseMs, _options.MaxBackoff.TotalMilliseconds);
-        var jitter = 1 + (0.5 * _jitter.NextDouble()); // jitter de +0..50% (HU15)
+        var jitter = 1 + (0.5 * _jitter.NextDouble()); // jitter de +0..50%
         // Jitter is applied after the cap and capped again, so once the base reaches MaxBackoff
         // every retry waits exactly MaxBackoff with no spread.
         return TimeSpan.FromMilliseconds(Math.Min(capped * jitter, _options.MaxBackoff.TotalMilliseconds));

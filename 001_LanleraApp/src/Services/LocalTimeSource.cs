@@ -5,7 +5,7 @@ namespace Lanlera.App.Services;
 
 /// <summary>
 /// Reads the service's local truth and reuses the ledger until the durable file identity changes
-/// (Editing & Patterns §4.3: never recompute from millions of samples on every UI tick). The live
+/// (never recompute from millions of samples on every UI tick). The live
 /// file is tiny and changes during a session, so it is deliberately not cached.
 /// </summary>
 public sealed class LocalTimeSource

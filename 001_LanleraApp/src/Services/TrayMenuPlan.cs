@@ -1,7 +1,7 @@
 namespace Lanlera.App.Services;
 
 /// <summary>
-/// What the tray should offer for a given state (BL-001) — a pure description, so the menu is
+/// What the tray should offer for a given state — a pure description, so the menu is
 /// testable without instantiating the Avalonia <c>TrayIcon</c> and <c>NativeMenu</c> native platform
 /// objects (which can't run headless). <see cref="TrayIcon"/> maps the plan onto the native menu and
 /// owns the visibility side effect (<c>TrayIcon.IsVisible</c>), which has to stay with the icon.

@@ -6,7 +6,7 @@ namespace Lanlera.App.Services;
 /// <summary>Factory for the user-secret protector, so callers don't pick a platform implementation
 /// (<c>OperatingSystem.IsWindows()</c> + <see cref="DpapiCurrentUserProtector"/> or a null) themselves.
 /// On Windows it returns the live protector; elsewhere the "can't protect" null object, which makes
-/// <c>userSecretStore</c> unusable by its own contract instead of compiled out (BL-073).</summary>
+/// <c>userSecretStore</c> unusable by its own contract instead of compiled out.</summary>
 public static class UserSecretProtector
 {
     /// <summary>The protector for the current OS/user: user-scoped, no extra secret to manage or
@@ -45,7 +45,7 @@ public static class UserSecretProtector
                 byte[] sealed_ = ProtectedData.Protect(Encoding.UTF8.GetBytes(plaintext), Entropy(purpose), DataProtectionScope.CurrentUser);
                 return Convert.ToBase64String(sealed_);
             }
-            catch (CryptographicException) // PB031
+            catch (CryptographicException)
             {
                 // Failure returns null rather than throwing, matching the unavailable protector.
                 return null;
@@ -66,7 +66,7 @@ public static class UserSecretProtector
                 byte[] plain = ProtectedData.Unprotect(Convert.FromBase64String(sealedText), Entropy(purpose), DataProtectionScope.CurrentUser);
                 return Encoding.UTF8.GetString(plain);
             }
-            catch (Exception error) when (error is CryptographicException // PB031
+            catch (Exception error) when (error is CryptographicException
                                               or FormatException)
             {
                 return null;

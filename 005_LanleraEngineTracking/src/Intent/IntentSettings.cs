@@ -48,7 +48,7 @@ public sealed record IntentSettings
     /// <summary>The teach-by-demonstration window (intent.rs:811).</summary>
     public int EasyConfirmMs { get; init; } = 120000;
 
-    /// <summary>Double clicks blur justified beyond this (amendment four, intent.rs:822).</summary>
+    /// <summary>Double clicks blur justified beyond this (intent.rs:822).</summary>
     public double MechanicalTolerancePx { get; init; } = 3.0;
 
     /// <summary>Its area share (intent.rs:824).</summary>
