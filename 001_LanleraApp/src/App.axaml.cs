@@ -15,7 +15,7 @@ public class App : Application
     /// Read only during startup, so it must be set before OnFrameworkInitializationCompleted runs;
     /// if it is still null then, later launches are never forwarded to this process.
     /// </summary>
-    public static SingleInstanceGuard? Instance { get; set; }
+    public static SingleInstanceGuard? InstanceGuard { get; set; }
 
     private AppServices? _services;
     private IClassicDesktopStyleApplicationLifetime? _desktop;
@@ -50,7 +50,7 @@ public class App : Application
             services.Sticker.WorkspaceChanged += OnWorkspaceChanged;
             services.RoleStamp.Start();
 
-            if (Instance is { } guard)
+            if (InstanceGuard is { } guard)
             {
                 // The guard's event is marshalled onto the UI thread because the handler shows and
                 // raises windows.

@@ -17,7 +17,7 @@ internal static class Program
             return 0;
         }
 
-        App.Instance = guard;
+        App.InstanceGuard = guard;
         AppServices.Current = new AppServices(AppPaths.Resolve(), Environment.GetEnvironmentVariable("LANLERA_API_URL"));
         return BuildAvaloniaApp().StartWithClassicDesktopLifetime(args);
     }

@@ -26,8 +26,8 @@ public static class StatusCircleModel
     {
         // Each part reads the same inputs on its own, so the activity text, the connection ring
         // and the bar can disagree only if the inputs themselves do.
-        var (activity, task, meaning) = DescribeActivity(input);
-        var (network, connection) = DescribeConnection(input, formatTime);
+        var (fill, headline, activityText) = DescribeActivity(input);
+        var (ring, connectionText) = DescribeConnection(input, formatTime);
         var (bar, provisional) = BuildBar(input);
 
         // Worked time stops at now or at the end of the day, whichever comes first, so spans the
@@ -40,17 +40,17 @@ public static class StatusCircleModel
         var span = (input.DayEndUtc - input.DayStartUtc).TotalSeconds;
         // The day's progress is clamped to 0..1, so before the day starts it reads 0 and after it
         // ends it reads 1. A zero or negative day span gives 0 rather than dividing by it.
-        var day = span > 0 ? Math.Clamp((input.NowUtc - input.DayStartUtc).TotalSeconds / span, 0, 1) : 0;
+        var nowFraction = span > 0 ? Math.Clamp((input.NowUtc - input.DayStartUtc).TotalSeconds / span, 0, 1) : 0;
 
         return new StatusCircleState(
-            Fill: activity,
-            Ring: network,
-            Headline: task,
-            ActivityText: meaning,
-            ConnectionText: connection,
+            Fill: fill,
+            Ring: ring,
+            Headline: headline,
+            ActivityText: activityText,
+            ConnectionText: connectionText,
             WorkedSeconds: Math.Max(0, working),
             Bar: bar,
-            NowFraction: day,
+            NowFraction: nowFraction,
             NeedsServerDay: provisional);
     }
 

@@ -192,7 +192,7 @@ public sealed partial class TotpCodesViewModel : ObservableObject, IDisposable
 
     /// <summary>Both codes, one a line, for an approver who gives both at once; only one where only one exists.</summary>
     [RelayCommand]
-    private Task CopyCode() => CopyAsync(UsbCode, UninstallCode);
+    private Task CopyBothCodes() => CopyAsync(UsbCode, UninstallCode);
 
     private async Task CopyAsync(string? usb, string? uninstall)
     {
