@@ -43,8 +43,7 @@ public sealed class BitmapLruCache
                 // Replacing a key disposes the old bitmap unless the caller passes the same
                 // instance back, which stays live.
                 if (!ReferenceEquals(existing.Bitmap, bitmap)) existing.Bitmap.Dispose();
-                var replacementNode = _order.AddFirst(key);
-                _map[key] = (replacementNode, bitmap);
+                _map[key] = (_order.AddFirst(key), bitmap);
                 return;
             }
 
@@ -58,8 +57,7 @@ public sealed class BitmapLruCache
                 _order.RemoveLast();
             }
 
-            var node = _order.AddFirst(key);
-            _map[key] = (node, bitmap);
+            _map[key] = (_order.AddFirst(key), bitmap);
         }
     }
 

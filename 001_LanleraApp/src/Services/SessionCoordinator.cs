@@ -189,8 +189,6 @@ public sealed class SessionCoordinator : IDisposable
         // own HasToken check.
         if (_disposed || !_started || _session.HasToken) return;
 
-        var begin = false;
-
         lock (_gate)
         {
             if (_loopCts != null)
@@ -201,12 +199,10 @@ public sealed class SessionCoordinator : IDisposable
                 _wake.TrySetResult();
                 return;
             }
-
-            begin = true;
         }
 
         // Outside the gate, because StartResolver takes the gate itself.
-        if (begin) StartResolver(TimeSpan.Zero);
+        StartResolver(TimeSpan.Zero);
     }
 
     /// <summary>

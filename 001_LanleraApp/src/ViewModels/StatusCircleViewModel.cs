@@ -133,8 +133,7 @@ public sealed partial class StatusCircleViewModel : ObservableObject, IAsyncDisp
         var observedUtc = UtcNow();
         // The start-up grace is measured from the first refresh, on the same injected clock.
         _firstRefreshUtc ??= observedUtc;
-        var local = _clock.ToCompany(observedUtc);
-        var day = local.Date;
+        var day = _clock.ToCompany(observedUtc).Date;
         var zoneId = _clock.TimeZoneId;
         // Day bounds come from the company clock, so a day that is not 24 hours long (a clock
         // change) still maps to its true UTC start and end.
