@@ -55,14 +55,11 @@ public sealed class HardwareIdentity : IHardwareIdentity
 
     public HardwareFingerprint Get()
     {
-        var firmware = ReadFirst(FirmwareUuidPath);
+        var firmware = ReadNonEmptyText(FirmwareUuidPath);
         if (firmware is not null)
-        {
-            var id = Hash("firmware:" + firmware);
-            return new HardwareFingerprint(id, HardwareIdStrength.Strong, "firmware");
-        }
+            return new HardwareFingerprint(Hash("firmware:" + firmware), HardwareIdStrength.Strong, "firmware");
 
-        var machine = OperatingSystem.IsWindows() ? ReadWindowsMachineGuid() : ReadFirst(MachineIdPath);
+        var machine = OperatingSystem.IsWindows() ? ReadWindowsMachineGuid() : ReadNonEmptyText(MachineIdPath);
         return machine is null
             ? HardwareFingerprint.Unavailable
             : new HardwareFingerprint(Hash("machine:" + machine), HardwareIdStrength.Weak, "machine-id");
@@ -71,7 +68,7 @@ public sealed class HardwareIdentity : IHardwareIdentity
     private static string Hash(string value)
         => Convert.ToHexStringLower(SHA256.HashData(Encoding.UTF8.GetBytes(value.Trim().ToLowerInvariant())));
 
-    private static string? ReadFirst(string path)
+    private static string? ReadNonEmptyText(string path)
     {
         try
         {

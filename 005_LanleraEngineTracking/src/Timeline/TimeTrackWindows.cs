@@ -133,16 +133,16 @@ public static class TimeTrackWindows
         // The length is rounded once and worked is clamped into it, so neither count is negative
         // and both always sum to the rounded length. RoundSeconds rounds halves away from zero
         // (0.5 s → 1) and clamps before the cast so negative or huge values stay in int range.
-        var m = RoundSeconds(partSecs);
-        var w = Math.Clamp(RoundSeconds(workedSec), 0, m);
-        return (w, m - w);
+        var length = RoundSeconds(partSecs);
+        var worked = Math.Clamp(RoundSeconds(workedSec), 0, length);
+        return (worked, length - worked);
     }
 
     // Округление до целых секунд с ограничением диапазоном [0, int.MaxValue].
     public static int RoundSeconds(double seconds) => (int)Math.Clamp(
-        Math.Round(seconds, MidpointRounding.AwayFromZero), 0, 2147483647d);
+        Math.Round(seconds, MidpointRounding.AwayFromZero), 0, int.MaxValue);
 
     /// <summary>Усечение до микросекунд — точности хранилища.</summary>
     public static DateTimeOffset ToStoragePrecision(DateTimeOffset value)
-        => new(value.UtcTicks - value.UtcTicks % 10, TimeSpan.Zero);
+        => new(value.UtcTicks - value.UtcTicks % TimeSpan.TicksPerMicrosecond, TimeSpan.Zero);
 }

@@ -78,9 +78,9 @@ public static class TimelineBuilder
             {
                 // Clamped to end, so a piece lying entirely before KnownFrom becomes a single
                 // unknown span.
-                var part = from < end ? from : end;
-                Add(result, "unknown", start, part);
-                start = part;
+                var unknownEnd = from < end ? from : end;
+                Add(result, "unknown", start, unknownEnd);
+                start = unknownEnd;
                 if (end <= start) return;
             }
         }
@@ -105,17 +105,12 @@ public static class TimelineBuilder
     private static void Add(List<TimelineSpan> result, string kind, DateTimeOffset start, DateTimeOffset end)
     {
         if (end <= start) return;
-        bool coalesce;
         // Only unknown and gap are extended, e.g. gap 10:00–10:05 followed by gap 10:05–10:09
         // becomes one gap 10:00–10:09; segment kinds stay separate even when adjacent.
         if (result.Count > 0
             && result[result.Count - 1].Kind == kind
             && result[result.Count - 1].End == start
             && kind is "unknown" or "gap")
-            coalesce = true;
-        else
-            coalesce = false;
-        if (coalesce)
         {
             result[result.Count - 1] = result[result.Count - 1] with { End = end };
             return;
