@@ -2,6 +2,10 @@ using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace Lanlera.App.ViewModels;
 
+/// <summary>
+/// One row of the most-visited addresses list. Its values are init-only, so they are set once when
+/// the row is created.
+/// </summary>
 public sealed class StaffSummaryTopUrlViewModel : ObservableObject
 {
     public int Rank { get; init; }

@@ -1,9 +1,5 @@
 namespace Lanlera.App.ViewModels;
 
-/// <summary>
-/// One row of the most-visited addresses list. Its values are init-only, so they are set once when
-/// the row is created.
-/// </summary>
 public sealed record StaffViewScope(bool TimeTrack, bool Screenshot, bool Browsing, bool AppHistory)
 {
     public const string TimeTrackType = "timetrack";
