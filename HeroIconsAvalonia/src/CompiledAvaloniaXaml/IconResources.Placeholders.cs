@@ -145,7 +145,7 @@ public partial class IconResources
     }
 
     /// <summary>The same blank builders for the Solid keys whose art is missing.</summary>
-    private partial class IconBuilders2
+    private partial class SolidIconBuilders
     {
         public static object BuildAcademicCapIcon(IServiceProvider _) => new DrawingImage();
         public static object BuildAdjustmentsHorizontalIcon(IServiceProvider _) => new DrawingImage();

@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        partial class IconBuilders2
+        partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a download tray image from two drawings: a rounded lid bar and a tray body

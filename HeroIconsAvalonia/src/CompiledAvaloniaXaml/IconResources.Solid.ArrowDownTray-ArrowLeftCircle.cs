@@ -7,7 +7,7 @@ using Avalonia.Markup.Xaml.MarkupExtensions;
 namespace CompiledAvaloniaXaml {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a new DrawingImage on every call, so no instance is shared between users of

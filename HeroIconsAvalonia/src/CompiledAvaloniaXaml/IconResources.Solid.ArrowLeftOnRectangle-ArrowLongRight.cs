@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a page outline with an arrow pointing into it, on a 24-unit grid. Every call

@@ -1,6 +1,6 @@
 namespace CompiledAvaloniaXaml {
     public partial class IconResources {
-        private partial class IconBuilders2 {
+        private partial class SolidIconBuilders {
             /// <summary>
             /// Builds a new external-link icon on every call: a DrawingImage holding one
             /// DrawingGroup with one GeometryDrawing. Nothing is cached or shared between calls, so

@@ -4,7 +4,7 @@ using System;
 namespace CompiledAvaloniaXaml;
 public partial class IconResources {
     
-    private partial class IconBuilders2 {
+    private partial class SolidIconBuilders {
         
         /// <summary>
         /// Builds the outward-arrow icon as a single filled shape inside a one-child drawing group.

@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds the Close icon as a DrawingImage. The image holds one DrawingGroup, the group

@@ -16,7 +16,7 @@ using Avalonia.Controls.Shapes;
 
 namespace CompiledAvaloniaXaml {
     public partial class IconResources {
-        private partial class IconBuilders2 {
+        private partial class SolidIconBuilders {
             /// <summary>
             /// Builds one icon as a DrawingImage holding a DrawingGroup of three filled
             /// GeometryDrawings. The order is: create the image, create the group, add each shape

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a chart icon as a fresh DrawingImage on every call, so every caller gets its

@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml {
     using Avalonia.Controls.Templates;
     
     public partial class IconResources {
-        private partial class IconBuilders2 {
+        private partial class SolidIconBuilders {
             public static object BuildCheckCircleIcon(IServiceProvider serviceProvider) {
                 // Every call builds a fresh image, drawing group and geometry. Callers each get
                 // their own object tree and nothing is shared between two uses of the icon. The

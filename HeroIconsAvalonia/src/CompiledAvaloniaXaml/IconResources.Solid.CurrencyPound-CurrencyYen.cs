@@ -42,7 +42,7 @@ using Avalonia.Controls;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 namespace CompiledAvaloniaXaml {
     public partial class IconResources {
-        partial class IconBuilders2 {
+        partial class SolidIconBuilders {
             /// <summary>
             /// Builds a DrawingImage with one GeometryDrawing inside a DrawingGroup: a filled
             /// circle with a currency symbol cut out of it, painted with the Brush0 resource. The

@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a fresh page icon on each call: a DrawingImage wrapping one DrawingGroup of

@@ -1,6 +1,6 @@
 namespace CompiledAvaloniaXaml {
     public partial class IconResources {
-        private partial class IconBuilders2: global::System.Object {
+        private partial class SolidIconBuilders: global::System.Object {
             /// <summary>
             /// Builds a fresh document-with-check icon on every call, so callers never share one
             /// DrawingImage. The result is a DrawingImage whose single DrawingGroup holds two

@@ -12,7 +12,7 @@ using CompiledAvaloniaXaml;
 namespace CompiledAvaloniaXaml;
 public partial class IconResources
 {
-    private partial class IconBuilders2
+    private partial class SolidIconBuilders
     {
         /// <summary>
         /// Builds a page icon with a plus sign as a DrawingImage holding a DrawingGroup of two

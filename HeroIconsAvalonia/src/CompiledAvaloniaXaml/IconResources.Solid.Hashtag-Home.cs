@@ -21,7 +21,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        partial class IconBuilders2
+        partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds the hash-sign icon: a DrawingImage holding one DrawingGroup with a single

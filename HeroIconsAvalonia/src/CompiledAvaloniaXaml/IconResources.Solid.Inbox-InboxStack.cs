@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml {
     
     public partial class IconResources {
         
-        private partial class IconBuilders2 {
+        private partial class SolidIconBuilders {
             
             /// <summary>
             /// Builds the inbox tray icon as a DrawingImage that holds a DrawingGroup with one

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        partial class IconBuilders2
+        partial class SolidIconBuilders
         {
             public static object BuildLightBulbIcon(global::System.IServiceProvider serviceProvider)
             {

@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml {
     
     public partial class IconResources {
         
-        private partial class IconBuilders2 {
+        private partial class SolidIconBuilders {
             
             public static object BuildMapPinIcon(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds the microphone icon: a rounded capsule body plus a separate stand-and-base

@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a new play-triangle image on every call, so no two callers share one

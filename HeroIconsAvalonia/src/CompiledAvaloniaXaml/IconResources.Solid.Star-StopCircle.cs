@@ -8,7 +8,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
            {
-               private partial class IconBuilders2
+               private partial class SolidIconBuilders
                {
                                 /// <summary>
                                 /// Builds the star icon as a DrawingImage whose single

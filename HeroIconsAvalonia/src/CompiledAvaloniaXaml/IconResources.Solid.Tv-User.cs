@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class IconResources
     {
-        private partial class IconBuilders2
+        private partial class SolidIconBuilders
         {
             /// <summary>
             /// Builds a new monitor image on every call, so no two callers share drawing objects.

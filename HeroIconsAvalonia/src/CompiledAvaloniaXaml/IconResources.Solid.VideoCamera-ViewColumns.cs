@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
  public partial class IconResources
 {
    
-   private partial class IconBuilders2
+   private partial class SolidIconBuilders
 {
 /// <summary>
 /// Builds a camera body with a wedge-shaped lens on its right, as one filled DrawingImage. Each
